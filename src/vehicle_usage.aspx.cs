@@ -9,7 +9,9 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 
-public partial class transportmod_vehicle_usage : maintenancepage
+namespace ASP
+{
+public partial class transportmod_vehicle_usage_aspx : maintenancepage
 {
     #region CLASS LEVEL VARIABLES
 
@@ -22,6 +24,8 @@ public partial class transportmod_vehicle_usage : maintenancepage
 
     //Other
     string ss;
+    string itemcode;
+    FarPoint.Web.Spread.TextCellType txt = new FarPoint.Web.Spread.TextCellType();
     DataView dv = new DataView();
     DataSet dsLoadseveral;
 
@@ -318,7 +322,7 @@ public partial class transportmod_vehicle_usage : maintenancepage
     /// </summary>
     /// <param name="sender"></param>
     /// <param name="e"></param>
-    protected void btnsub_Click(object sender, System.EventArgs e)
+    protected void btnsubpaneladd_Click(object sender, System.EventArgs e)
     {
         Paneladd.Visible = true;
     }
@@ -789,4 +793,5 @@ public partial class transportmod_vehicle_usage : maintenancepage
 
     #endregion
 
+}
 }

@@ -2,7 +2,9 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 
-public partial class transportmod_vehicle_usage {
+namespace ASP
+{
+public partial class transportmod_vehicle_usage_aspx {
     
     /// <summary>
     /// Update1 control.
@@ -268,43 +270,45 @@ public partial class transportmod_vehicle_usage {
         panel.ID = "maintainpanel";
         ControlCollection items = panel.Controls;
         items.Add(CreateResourceBasedLiteralControl(48175, 324, true));
-        items.Add(BuildLblerrmsg());
+        items.Add(__BuildControllblerrmsg());
         items.Add(CreateResourceBasedLiteralControl(48499, 264, true));
-        items.Add(BuildRdbservice());
+        items.Add(__BuildControlRdbservice());
         items.Add(new LiteralControl(RowCellBreak));
-        items.Add(BuildRdbitem());
+        items.Add(__BuildControlRdbitem());
         items.Add(CreateResourceBasedLiteralControl(48763, 264, true));
-        items.Add(BuildLbldate());
+        items.Add(__BuildControllbldate());
         items.Add(new LiteralControl(RowCellBreak));
-        items.Add(BuildTxtdate());
+        items.Add(__BuildControlTxtdate());
         items.Add(new LiteralControl(FieldIndent));
-        items.Add(BuildCalendarExtender2());
+        items.Add(BuildDdlstaffid());
         items.Add(new LiteralControl(FieldIndent));
-        items.Add(BuildFilteredTextBoxExtender13());
+        items.Add(__BuildControlCalendarExtender2());
+        items.Add(new LiteralControl(FieldIndent));
+        items.Add(__BuildControlFilteredTextBoxExtender13());
         items.Add(CreateResourceBasedLiteralControl(49027, 264, true));
-        items.Add(BuildLblvehicletype());
+        items.Add(__BuildControllblvehicletype());
         items.Add(new LiteralControl(RowCellBreak));
-        items.Add(BuildDdlvechicletype());
+        items.Add(__BuildControlddlvechicletype());
         items.Add(CreateResourceBasedLiteralControl(49291, 264, true));
-        items.Add(BuildLblvehicleid1());
+        items.Add(__BuildControllblvehicleid1());
         items.Add(new LiteralControl(RowCellBreak));
-        items.Add(BuildDdlvehicleid());
+        items.Add(__BuildControlDdlvehicleid());
         items.Add(CreateResourceBasedLiteralControl(49555, 264, true));
-        items.Add(BuildLblregno());
+        items.Add(__BuildControlLblregno());
         items.Add(new LiteralControl(RowCellBreak));
-        items.Add(BuildDdlregno());
+        items.Add(__BuildControlddlregno());
         items.Add(CreateResourceBasedLiteralControl(49819, 264, true));
-        items.Add(BuildLblopeingkm());
+        items.Add(__BuildControlLblopeingkm());
         items.Add(new LiteralControl(RowCellBreak));
-        items.Add(BuildTxtopeingkm());
+        items.Add(__BuildControlTxtopeingkm());
         items.Add(new LiteralControl(FieldIndent));
-        items.Add(BuildFilteredTextBoxExtender15());
+        items.Add(__BuildControlFilteredTextBoxExtender15());
         items.Add(CreateResourceBasedLiteralControl(50083, 264, true));
-        items.Add(BuildLblclosingkm());
+        items.Add(__BuildControllblclosingkm());
         items.Add(new LiteralControl(RowCellBreak));
-        items.Add(BuildTxtclosingkm());
+        items.Add(__BuildControltxtclosingkm());
         items.Add(new LiteralControl(FieldIndent));
-        items.Add(BuildLabel9());
+        items.Add(__BuildControlLabel9());
         items.Add(new LiteralControl(FieldIndent));
         items.Add(BuildFilteredTextBoxExtender14());
         items.Add(CreateResourceBasedLiteralControl(50347, 264, true));
@@ -321,16 +325,20 @@ public partial class transportmod_vehicle_usage {
         items.Add(BuildDdlpurpose());
         items.Add(new LiteralControl(FieldIndent));
         items.Add(BuildBtnsub());
+        BuildBankFields(items);
         items.Add(CreateResourceBasedLiteralControl(50875, 1298, true));
         items.Add(BuildLblcompanyname());
         items.Add(new LiteralControl(RowCellBreak));
         items.Add(BuildTxtcompanyname());
         items.Add(new LiteralControl(RowCellBreak));
         items.Add(BuildBtncmpy());
+        items.Add(BuildLblcmypany());
+        items.Add(BuildTable());
         items.Add(CreateResourceBasedLiteralControl(52173, 264, true));
         items.Add(BuildLblbillno());
         items.Add(new LiteralControl(RowCellBreak));
         items.Add(BuildTxtbillno());
+        items.Add(BuildRdolistbillType());
         items.Add(CreateResourceBasedLiteralControl(52437, 264, true));
         items.Add(BuildLblbilldate());
         items.Add(new LiteralControl(RowCellBreak));
@@ -373,8 +381,14 @@ public partial class transportmod_vehicle_usage {
         items.Add(BuildBtnaddrow());
         items.Add(new LiteralControl(RowCellBreak));
         items.Add(BuildBtnremoverow());
+        items.Add(new LiteralControl(FieldIndent));
+        items.Add(BuildTxtlabel());
         items.Add(CreateResourceBasedLiteralControl(54612, 435, true));
         items.Add(BuildFpvehicle());
+        items.Add(BuildFppurchase());
+        BuildBillHeader(items);
+        items.Add(BuildUpdatepnl());
+        items.Add(BuildImgdiv2());
         items.Add(new LiteralControl("\r\n                                    </td>\r\n                                </tr>\r\n                            </table>\r\n                            "));
         items.Add(BuildUpdate1());
         items.Add(new LiteralControl("\r\n                            <table width=\"900\">\r\n                                <tr>\r\n                                    <td>\r\n                                        "));
@@ -507,4 +521,5 @@ public partial class transportmod_vehicle_usage {
     }
 
     #endregion
+}
 }

@@ -154,7 +154,7 @@ namespace ASP {
             #line hidden
 
             #line 310 "transportmod_vehicle_usage.aspx"
-            __parser.AddParsedSubObject(this.__BuildControlcappurpose());
+            __parser.AddParsedSubObject(this.BuildCappurpose());
 
             #line default
             #line hidden
@@ -166,7 +166,7 @@ namespace ASP {
             #line hidden
 
             #line 314 "transportmod_vehicle_usage.aspx"
-            __parser.AddParsedSubObject(this.__BuildControltxtpurpose());
+            __parser.AddParsedSubObject(this.BuildTxtpurpose());
 
             #line default
             #line hidden
@@ -178,7 +178,7 @@ namespace ASP {
             #line hidden
 
             #line 323 "transportmod_vehicle_usage.aspx"
-            __parser.AddParsedSubObject(this.__BuildControlbtnaddpurpose());
+            __parser.AddParsedSubObject(this.BuildBtnaddpurpose());
 
             #line default
             #line hidden
@@ -290,7 +290,7 @@ namespace ASP {
             #line hidden
 
             #line 130 "transportmod_vehicle_usage.aspx"
-            __parser.AddParsedSubObject(this.__BuildControlmaintainpanel());
+            __parser.AddParsedSubObject(this.BuildMaintainpanel());
 
             #line default
             #line hidden
@@ -302,7 +302,7 @@ namespace ASP {
             #line hidden
 
             #line 203 "transportmod_vehicle_usage.aspx"
-            __parser.AddParsedSubObject(this.__BuildControlPaneladd());
+            __parser.AddParsedSubObject(this.BuildPaneladd());
 
             #line default
             #line hidden
@@ -381,7 +381,7 @@ namespace ASP {
             #line 30 "transportmod_vehicle_usage.aspx"
             // Header and Content are template builders and are invoked later by the AccordionPane.
             // Their builder methods must accept a Control parameter to match the delegate.
-            __ctrl.Header = new System.Web.UI.CompiledTemplateBuilder(this.__BuildControl__control26);
+            __ctrl.Header = new System.Web.UI.CompiledTemplateBuilder(this.__BuildControlAddPaneHeader);
 
             #line default
             #line hidden

@@ -13,31 +13,31 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control28(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
             System.Web.UI.WebControls.ListItem @__ctrl2;
-            @__ctrl2 = this.@__BuildControl__control29();
+            @__ctrl2 = this.@__BuildControlStartHourItem00();
             @__ctrl.Add(@__ctrl2);
-            @__ctrl2 = this.@__BuildControl__control30();
+            @__ctrl2 = this.@__BuildControlStartHourItem01();
             @__ctrl.Add(@__ctrl2);
-            @__ctrl2 = this.@__BuildControl__control31();
+            @__ctrl2 = this.@__BuildControlStartHourItem02();
             @__ctrl.Add(@__ctrl2);
-            @__ctrl2 = this.@__BuildControl__control32();
+            @__ctrl2 = this.@__BuildControlStartHourItem03();
             @__ctrl.Add(@__ctrl2);
-            @__ctrl2 = this.@__BuildControl__control33();
+            @__ctrl2 = this.@__BuildControlStartHourItem04();
             @__ctrl.Add(@__ctrl2);
-            @__ctrl2 = this.@__BuildControl__control34();
+            @__ctrl2 = this.@__BuildControlStartHourItem05();
             @__ctrl.Add(@__ctrl2);
-            @__ctrl2 = this.@__BuildControl__control35();
+            @__ctrl2 = this.@__BuildControlStartHourItem06();
             @__ctrl.Add(@__ctrl2);
-            @__ctrl2 = this.@__BuildControl__control36();
+            @__ctrl2 = this.@__BuildControlStartHourItem07();
             @__ctrl.Add(@__ctrl2);
-            @__ctrl2 = this.@__BuildControl__control37();
+            @__ctrl2 = this.@__BuildControlStartHourItem08();
             @__ctrl.Add(@__ctrl2);
-            @__ctrl2 = this.@__BuildControl__control38();
+            @__ctrl2 = this.@__BuildControlStartHourItem09();
             @__ctrl.Add(@__ctrl2);
-            @__ctrl2 = this.@__BuildControl__control39();
+            @__ctrl2 = this.@__BuildControlStartHourItem10();
             @__ctrl.Add(@__ctrl2);
-            @__ctrl2 = this.@__BuildControl__control40();
+            @__ctrl2 = this.@__BuildControlStartHourItem11();
             @__ctrl.Add(@__ctrl2);
-            @__ctrl2 = this.@__BuildControl__control41();
+            @__ctrl2 = this.@__BuildControlStartHourItem12();
             @__ctrl.Add(@__ctrl2);
         }
         

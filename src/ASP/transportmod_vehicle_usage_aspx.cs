@@ -97,56 +97,61 @@ namespace ASP
             // shifts the table layout. This first literal is opening markup read from the compiled
             // page resource.
             panel.Controls.Add(CreateResourceBasedLiteralControl(11854, 264, true));
-            panel.Controls.Add(__BuildControlLabel3());
+            panel.Controls.Add(CreateCollegeLabel());
             panel.Controls.Add(new LiteralControl("\r\n                                </td>\r\n                                <td>\r\n                                    "));
-            panel.Controls.Add(__BuildControlddlselectcollege());
+            panel.Controls.Add(CreateCollegeList());
             panel.Controls.Add(new LiteralControl("\r\n                                </td>\r\n                                <td style=\"width=200px;\">\r\n                                    "));
-            panel.Controls.Add(__BuildControlLabel4());
+            panel.Controls.Add(CreateReportTypeLabel());
             panel.Controls.Add(new LiteralControl("\r\n                                </td>\r\n                                <td style=\"width=200px;\">\r\n                                    "));
-            panel.Controls.Add(__BuildControlddl_report());
+            panel.Controls.Add(CreateReportTypeList());
             panel.Controls.Add(new LiteralControl("\r\n                                </td>\r\n                                <td style=\"width=200px;\">\r\n                                    "));
-            panel.Controls.Add(__BuildControllblvehicleid());
+            panel.Controls.Add(CreateVehicleLabel());
             panel.Controls.Add(new LiteralControl("\r\n                                </td>\r\n                                <td style=\"width=200px;\">\r\n                                    "));
             // The vehicle selector sits inside an update panel, so changing it can refresh that
             // part of the page without a full postback.
-            panel.Controls.Add(__BuildControlUpdatePanel3());
+            panel.Controls.Add(CreateVehiclePicker());
             panel.Controls.Add(new LiteralControl("\r\n                                    \r\n                                </td>\r\n                            </tr>\r\n                            <tr>\r\n                                <td style=\"width=200px;\">\r\n                                    "));
-            panel.Controls.Add(__BuildControllblrouteid());
+            panel.Controls.Add(CreateFromDateLabel());
             panel.Controls.Add(new LiteralControl("\r\n                                </td>\r\n                                <td style=\"width: 200px;\">\r\n                                    "));
-            panel.Controls.Add(__BuildControltxtfrm_date());
+            panel.Controls.Add(CreateFromDateBox());
             panel.Controls.Add(new LiteralControl("\r\n                                    "));
             // The calendar and filter extenders attach to the from-date box just before them in
             // the same cell. They need that textbox to exist in the same naming container.
-            panel.Controls.Add(__BuildControlCalendarExtender4());
+            panel.Controls.Add(CreateFromDateCalendar());
             panel.Controls.Add(new LiteralControl("\r\n                                    "));
-            panel.Controls.Add(__BuildControlFilteredTextBoxExtender3());
+            panel.Controls.Add(CreateFromDateFilter());
             panel.Controls.Add(new LiteralControl("\r\n                                </td>\r\n                                <td style=\"width: 200px;\">\r\n                                    "));
-            panel.Controls.Add(__BuildControlLabel6());
+            panel.Controls.Add(CreateToDateLabel());
             panel.Controls.Add(new LiteralControl("\r\n                                </td>\r\n                                <td style=\"width: 200px;\">\r\n                                    "));
-            panel.Controls.Add(__BuildControltxtend_date());
+            panel.Controls.Add(CreateToDateBox());
             panel.Controls.Add(new LiteralControl("\r\n                                    "));
-            panel.Controls.Add(__BuildControlCalendarExtender5());
+            panel.Controls.Add(CreateToDateCalendar());
             panel.Controls.Add(new LiteralControl("\r\n                                    "));
-            panel.Controls.Add(__BuildControlFilteredTextBoxExtender4());
+            panel.Controls.Add(CreateToDateFilter());
             panel.Controls.Add(new LiteralControl("\r\n                                </td>\r\n                                <td>\r\n\r\n                                \r\n                                    "));
-            panel.Controls.Add(__BuildControlbtnMainGo());
+            panel.Controls.Add(CreateGoButton());
             // This literal closes the filter table. Everything after it renders below the table.
             panel.Controls.Add(new LiteralControl("\r\n\r\n                                    \r\n                                </td>\r\n                            </tr>\r\n                        </table>\r\n                        "));
             // The result grids are stacked one after another. Which one shows is decided by their
             // Visible flags, not by their position.
-            panel.Controls.Add(__BuildControlFpmaintance());
+            panel.Controls.Add(CreateMaintenanceSpread());
             panel.Controls.Add(new LiteralControl("\r\n                        "));
-            panel.Controls.Add(__BuildControlFp_Fuel());
+            panel.Controls.Add(CreateFuelSpread());
             panel.Controls.Add(new LiteralControl("\r\n                        "));
-            panel.Controls.Add(__BuildControlFpfuelReport());
+            panel.Controls.Add(CreateFuelReportSpread());
             panel.Controls.Add(new LiteralControl("\r\n                        "));
-            panel.Controls.Add(__BuildControlFpfueldetails());
+            panel.Controls.Add(CreateFuelDetailsSpread());
             panel.Controls.Add(new LiteralControl("\r\n                        "));
             panel.Controls.Add(__BuildControlFpmaintenance());
             panel.Controls.Add(new LiteralControl("\r\n                        \r\n                        <br />\r\n                        "));
             panel.Controls.Add(__BuildControlbtnback());
             panel.Controls.Add(new LiteralControl("\r\n                        <div style=\"width=200px; height=22px;\">\r\n                            "));
             panel.Controls.Add(__BuildControlerrmsg());
+            LinkButton lnkclose = new LinkButton();
+            lnkclose.ID = "lnkclose";
+            lnkclose.Text = "Close";
+            lnkclose.Click += new EventHandler(lnkclose_Click);
+            panel.Controls.Add(lnkclose);
             panel.Controls.Add(new LiteralControl("\r\n                        </div>\r\n                    "));
             return panel;
         }

@@ -40,15 +40,6 @@ namespace ASP {
         protected global::System.Web.UI.UpdatePanel UpdatePanel1;
         
         /// <summary>
-        /// Label3 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Label Label3;
-        
-        /// <summary>
         /// Label1 control.
         /// </summary>
         /// <remarks>
@@ -146,15 +137,6 @@ namespace ASP {
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
         protected global::System.Web.UI.WebControls.Label Label7;
-        
-        /// <summary>
-        /// Label2 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Label Label2;
         
         /// <summary>
         /// Img1 control.
@@ -676,7 +658,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Panel alertpopwindow;
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl alertpopwindow;
         
         /// <summary>
         /// panel_9 control.
@@ -721,7 +703,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Panel errmsg;
+        protected global::System.Web.UI.WebControls.Label errmsg;
         
         /// <summary>
         /// panelalert control.
@@ -758,15 +740,6 @@ namespace ASP {
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
         protected global::System.Web.UI.WebControls.Label Label24;
-        
-        /// <summary>
-        /// Panel4 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Panel Panel4;
         
         /// <summary>
         /// imageexit control.
@@ -904,15 +877,6 @@ namespace ASP {
         protected global::System.Web.UI.WebControls.Panel Panel1;
         
         /// <summary>
-        /// Label4 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Label Label4;
-        
-        /// <summary>
         /// desclbl control.
         /// </summary>
         /// <remarks>
@@ -1025,7 +989,8 @@ namespace ASP {
             Btnadd.Font.Size = global::System.Web.UI.WebControls.FontUnit.Small;
             Btnadd.Height = global::System.Web.UI.WebControls.Unit.Pixel(22);
             Btnadd.Attributes["Style"] = "height: 23px; display: none; left: 95px; position: absolute;\r\n                                                        top: 545px; width: 27px;";
-            Btnadd.Click += Btnadd_Click;
+            Btnadd.Click += btnadd_Click;
+            Btnadd.Click += btnaddpurposelist_Click;
             return Btnadd;
         }
         
@@ -1048,6 +1013,7 @@ namespace ASP {
             btnsub.Font.Size = global::System.Web.UI.WebControls.FontUnit.Small;
             btnsub.Height = global::System.Web.UI.WebControls.Unit.Pixel(22);
             btnsub.Click += btnsub_Click;
+            btnsub.Click += btnsubpaneladd_Click;
             return btnsub;
         }
         
@@ -1333,7 +1299,7 @@ namespace ASP {
             btntotalamount.Height = global::System.Web.UI.WebControls.Unit.Pixel(17);
             btntotalamount.Width = global::System.Web.UI.WebControls.Unit.Pixel(121);
             btntotalamount.Attributes["Style"] = "height: 17px; left: 559px; opacity: 0; position: absolute;\r\n                                                    top: 727px; width: 103px;";
-            btntotalamount.Click += btntolclick;
+            btntotalamount.Click += btntotalamount_Click;
             return btntotalamount;
         }
         

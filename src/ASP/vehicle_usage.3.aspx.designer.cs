@@ -456,11 +456,11 @@ namespace ASP {
         
         private void __BuildControlContent2(System.Web.UI.Control __ctrl) {
             AjaxControlToolkit.ToolkitScriptManager __ctrl1;
-            __ctrl1 = this.__BuildControlToolkitScriptManager1();
+            __ctrl1 = this.CreateScriptManager();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
             System.Web.UI.WebControls.Panel __ctrl2;
-            __ctrl2 = this.__BuildControlPanel2();
+            __ctrl2 = this.CreateTitleBand();
             __parser.AddParsedSubObject(__ctrl2);
             AjaxControlToolkit.Accordion __ctrl3;
             __ctrl3 = this.__BuildControlAccordion1();

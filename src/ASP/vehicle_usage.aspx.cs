@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using Bus_UsageTableAdapters;
 using System.Data.SqlClient;
 using System.Data;
 using System.Web.Security;
@@ -22,7 +21,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
     /// </summary>
     long row_adv;
     FarPoint.Web.Spread.TextCellType txtcell = new FarPoint.Web.Spread.TextCellType();
-    protected void Page_Load(object sender, EventArgs e)
+    protected void Page_LoadSheet(object sender, EventArgs e)
     {
         if (!IsPostBack)
         {
@@ -207,7 +206,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
     }
   
 
-    protected void btnadd_Click(object sender, EventArgs e)
+    protected void btnaddpurposelist_Click(object sender, EventArgs e)
     {
         try
         {

@@ -1,0 +1,94 @@
+using System;
+using System.Collections;
+using System.Data.SqlClient;
+using System.Web.UI;
+
+/// <summary>
+/// Base page of the transport module. It carries the data access that the pages share and the
+/// string-resource members that the compiled pages call.
+/// </summary>
+public class maintenancepage : Page, System.Web.SessionState.IRequiresSessionState
+{
+    protected DatabaseLL dbo = new DatabaseLL();
+    protected SQLValues objSQLmode;
+    protected DAccess2 d2 = new DAccess2();
+    protected Hashtable hat = new Hashtable();
+
+    SqlConnection vehicleUsageCon;
+
+    /// <summary>
+    /// The page's own connection, opened on first use and closed when the page unloads.
+    /// </summary>
+    protected SqlConnection VehicleUsageCon
+    {
+        get
+        {
+            if (vehicleUsageCon == null)
+            {
+                vehicleUsageCon = new SqlConnection(DatabaseLL.ConnectionString);
+                vehicleUsageCon.Open();
+            }
+            return vehicleUsageCon;
+        }
+    }
+
+    /// <summary>
+    /// Mono's UpdatePanel looks for the page's ScriptManager before it fills its own template, so
+    /// a page whose ScriptManager sits inside the first UpdatePanel's template gets that template
+    /// filled here, before the controls initialise.
+    /// </summary>
+    protected override void OnPreInit(EventArgs e)
+    {
+        base.OnPreInit(e);
+        UpdatePanel panel = FirstUpdatePanel(Master);
+        if (panel != null && panel.ContentTemplate != null)
+        {
+            panel.ContentTemplate.InstantiateIn(panel.ContentTemplateContainer);
+            panel.ContentTemplate = null;
+        }
+    }
+
+    static UpdatePanel FirstUpdatePanel(Control parent)
+    {
+        foreach (Control control in parent.Controls)
+        {
+            if (control is ScriptManager)
+                return null;
+            UpdatePanel panel = control as UpdatePanel ?? FirstUpdatePanel(control);
+            if (panel != null)
+                return panel;
+        }
+        return null;
+    }
+
+    protected override void OnUnload(EventArgs e)
+    {
+        if (vehicleUsageCon != null)
+            vehicleUsageCon.Close();
+        base.OnUnload(e);
+    }
+
+    /// <summary>
+    /// To check the End day is closed or not.
+    /// </summary>
+    protected void Checkdayclose()
+    {
+    }
+
+    // The compiled pages read their static markup from a string resource that is not part of
+    // this project. These members stand between the pages and Page's own, so that the pages
+    // run without it: no text is served and each resource-based literal stays empty.
+    protected new object ReadStringResource()
+    {
+        return null;
+    }
+
+    protected new void SetStringResourcePointer(object stringResourcePointer, int maxResourceOffset)
+    {
+    }
+
+    protected new LiteralControl CreateResourceBasedLiteralControl(int offset, int size, bool fAsciiOnly)
+    {
+        return new LiteralControl();
+    }
+}
