@@ -122,3 +122,28 @@ create table vehicle_master (
     Insurance_Date datetime,
     Permit_Date datetime
 );
+
+-- One fuel trip of a vehicle, entered in the fuel panel of the vehicle usage page.
+create table Vehicle_Fuel_Entry (
+    Entry_ID int identity(1,1) primary key,
+    Veh_ID nvarchar(10) not null,
+    Route_ID nvarchar(10),
+    Driver_Code nvarchar(10),
+    Start_Place nvarchar(100),
+    Start_Date datetime,
+    Start_Time nvarchar(10),
+    Dest_Place nvarchar(100),
+    Arrival_Date datetime,
+    Arrival_Time nvarchar(10),
+    Fuel_Litres float,
+    Rate_Per_Litre float,
+    Fuel_Amount float,
+    Opening_KM float,
+    Closing_KM float,
+    Travelling_KM float,
+    Expense_Type nvarchar(100),
+    Criteria nvarchar(100),
+    Remarks nvarchar(200),
+    college_code nvarchar(10),
+    companycode nvarchar(10)
+);

@@ -18,7 +18,7 @@ using Xunit;
 /// </summary>
 public class SiteFixture : IDisposable
 {
-    public const int SitePort = 18080, SqlPort = 14331;
+    public static readonly int SitePort = Port("TEST_SITE_PORT", 18080), SqlPort = Port("TEST_SQL_PORT", 14331);
     public static readonly string Root = FindRoot();
     public readonly string BaseUrl = "http://127.0.0.1:" + SitePort;
     public readonly string ConnectionString = "Data Source=127.0.0.1," + SqlPort + ";Initial Catalog=transport;User ID=test;Password=test;Encrypt=false";
@@ -28,7 +28,7 @@ public class SiteFixture : IDisposable
     {
         var info = new ProcessStartInfo("bash", Path.Combine(Root, "start")) { UseShellExecute = false, RedirectStandardOutput = true };
         info.EnvironmentVariables["SITE_PORT"] = SitePort.ToString();
-        info.EnvironmentVariables["FCGI_PORT"] = "19000";
+        info.EnvironmentVariables["FCGI_PORT"] = Port("TEST_FCGI_PORT", 19000).ToString();
         info.EnvironmentVariables["SQLSERVER_PORT"] = SqlPort.ToString();
         info.EnvironmentVariables["RUN_DIR"] = Path.Combine(Root, ".run-test");
         start = Process.Start(info);
@@ -43,6 +43,11 @@ public class SiteFixture : IDisposable
             Thread.Sleep(500);
         }
         throw new Exception("the site did not start");
+    }
+
+    static int Port(string name, int port)
+    {
+        return int.Parse(Environment.GetEnvironmentVariable(name) ?? port.ToString());
     }
 
     static string FindRoot()
