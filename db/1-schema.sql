@@ -147,3 +147,9 @@ create table Vehicle_Fuel_Entry (
     college_code nvarchar(10),
     companycode nvarchar(10)
 );
+
+-- Days closed by the day-end of the larger program; no entry is saved on a closed day.
+create table DayEndClose (
+    companycode nvarchar(10) not null,
+    closedate datetime not null
+);

@@ -73,6 +73,18 @@ public class maintenancepage : Page, System.Web.SessionState.IRequiresSessionSta
     /// </summary>
     protected void Checkdayclose()
     {
+        SqlCommand cmd = new SqlCommand("select count(*) from DayEndClose where companycode = @companycode and closedate = @closedate", VehicleUsageCon);
+        cmd.Parameters.AddWithValue("@companycode", Session["Com_Code"].ToString());
+        cmd.Parameters.AddWithValue("@closedate", DateTime.Today);
+        ViewState["DayClosed"] = Convert.ToInt32(cmd.ExecuteScalar()) > 0;
+    }
+
+    /// <summary>
+    /// Whether Checkdayclose found the day closed.
+    /// </summary>
+    protected bool DayClosed
+    {
+        get { return ViewState["DayClosed"] != null && (bool)ViewState["DayClosed"]; }
     }
 
     // The compiled pages read their static markup from a string resource that is not part of

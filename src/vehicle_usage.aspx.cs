@@ -55,6 +55,8 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             Txtdate.Text = System.DateTime.Now.ToString("dd-MM-yyyy");
             // The staff list must already contain the session's employee code when this runs, or
             // setting SelectedValue fails.
+            StaffList();
+            VehicleTypes();
             StaffId();
             ddlpurpose.Attributes.Add("onchange", "return return_pressed(this)");
             txtamount.Attributes.Add("onchange", "return price(this)");
@@ -152,6 +154,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
     protected void addnew_Click(object sender, EventArgs e)
     {
         Paneladd.Visible = true;
+        paneladdremove.Visible = true;
         Txtdate.Enabled = false;
     }
 
@@ -284,7 +287,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
                     // The BETWEEN uses the same start and end date, so the sums cover today only.
                     // Each fuel line adds rate × 0.08 × the quantity after discount. For example,
                     // rate 2, quantity 10 and discount 10% give 2 × 0.08 × 9 = 1.44.
-                    fuelconsumed = "Select sum((convert(money,b.Rate)*0.08*(convert(money,a.quantity)-convert(money,a.quantity)*convert(money,a.discountpercent)/100))) as vats,sum((a.incltotalamount+a.vatamount)) as totalamount1 from creditcardbill_transaction a , creditcardrates_transaction b where itemcode='" + Fpvehicle.Sheets[0].Cells[0, 9].Text.ToString().Replace("'", "''") + "' and convert(datetime,a.recorddate,103) between convert(datetime,'" + System.DateTime.Now.ToString("dd-MM-yyyy") + "',103) and convert(datetime,'" + System.DateTime.Now.ToString("dd-MM-yyyy") + "',103) and a.itemcode = b.itemcode and convert(datetime,a.recorddate,103)=convert(datetime,b.recorddate,103) and a.companycode = b.companycode and a.companycode = '" + Session["Com_Code"].ToString() + "' and a.locationcode = '" + Session["Loc_Code"].ToString() + "'";
+                    fuelconsumed = "Select sum((convert(money,b.Rate)*0.08*(convert(money,a.quantity)-convert(money,a.quantity)*convert(money,a.discountpercent)/100))) as vats,sum((a.incltotalamount+a.vatamount)) as totalamount1 from creditcardbill_transaction a , creditcardrates_transaction b where a.itemcode='" + Fpvehicle.Sheets[0].Cells[0, 9].Text.ToString().Replace("'", "''") + "' and convert(datetime,a.recorddate,103) between convert(datetime,'" + System.DateTime.Now.ToString("dd-MM-yyyy") + "',103) and convert(datetime,'" + System.DateTime.Now.ToString("dd-MM-yyyy") + "',103) and a.itemcode = b.itemcode and convert(datetime,a.recorddate,103)=convert(datetime,b.recorddate,103) and a.companycode = b.companycode and a.companycode = '" + Session["Com_Code"].ToString() + "' and a.locationcode = '" + Session["Loc_Code"].ToString() + "'";
 
                     SQLValues objSQLvalues1 = new SQLValues(CommandType.Text, fuelconsumed);
                     dv = objSQLvalues1.GetRecord("creditcardbill_transaction");
@@ -670,7 +673,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
         string Q2;
         // Parameters are bound by name, but values go into the columns by position. Any change to
         // the column list must be matched in the VALUES list in the same position.
-        Q2 = "Insert into Vehicleusage_Transaction (serialcode,vehicleid,vehiclenumber,recorddate,staffid,openingkm,closingkm,travellingkm,companyname,billno,billdate,billtype,itemcode,unitname,vatpercent,vatamount,incltotalamount,totalamount,purpose,remarks,registeredby,registereddate,transactioncode,companycode,finyear,locationcode) values (@serialcode,@vehicleid,@vehiclenumber,@recorddate,@staffid,@openingkm,@closingkm,@travellingkm,@companyname,@billno,@billdate,@billtype,@itemcode,@description,'','',@amount,@vat,@remarks,@staffid,@registereddate,@transactioncode,@companycode,@finyear,@locationcode)";
+        Q2 = "Insert into Vehicleusage_Transaction (serialcode,vehicleid,vehiclenumber,recorddate,staffid,openingkm,closingkm,travellingkm,companyname,billno,billdate,billtype,itemcode,unitname,vatpercent,vatamount,incltotalamount,totalamount,purpose,remarks,registeredby,registereddate,transactioncode,companycode,finyear,locationcode) values (@serialcode,@vehicleid,@vehiclenumber,@recorddate,@staffid,@openingkm,@closingkm,@travellingkm,@companyname,@billno,@billdate,@billtype,@itemcode,@description,'','',@amount,@vat,@purpose,@remarks,@staffid,@registereddate,@transactioncode,@companycode,@finyear,@locationcode)";
         cmd = new SqlCommand(Q2, VehicleUsageCon, trans);
         cmd.Parameters.AddWithValue("@serialcode", ss);
         cmd.Parameters.AddWithValue("@vehicleid", Ddlvehicleid.SelectedValue.ToString());
@@ -690,6 +693,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
         cmd.Parameters.AddWithValue("@description", txtdescription.Text.ToString());
         cmd.Parameters.AddWithValue("@amount", txtamount.Text.ToString());
         cmd.Parameters.AddWithValue("@vat", Txtvat.Text.ToString());
+        cmd.Parameters.AddWithValue("@purpose", ddlpurpose.SelectedItem.Text);
         cmd.Parameters.AddWithValue("@remarks", txtremarks.Text.ToString());
         cmd.Parameters.AddWithValue("@registereddate", DateTime.Now.ToString("MM/dd/yyyy"));
         // This must stay built the same way as in the delete handler, or deletes will no longer
