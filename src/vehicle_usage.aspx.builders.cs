@@ -1,3 +1,4 @@
+using System.Data;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
@@ -76,6 +77,7 @@ public partial class transportmod_vehicle_usage_aspx {
         items.Add(panelupdate);
         panelalert = new Panel();
         panelalert.ID = "panelalert";
+        panelalert.Visible = false;
         panelalert.Controls.Add(BuildCaption("No bank details: contact the administrator"));
         items.Add(panelalert);
     }
@@ -151,6 +153,8 @@ public partial class transportmod_vehicle_usage_aspx {
     {
         items.Add(BuildCaption("Bill Format"));
         items.Add(ddlbillformat = BuildBillList("ddlbillformat"));
+        ddlbillformat.Items.Add(new ListItem("School", "1"));
+        ddlbillformat.Items.Add(new ListItem("College", "2"));
         items.Add(BuildCaption("School / College"));
         items.Add(ddlschoolname = BuildBillList("ddlschoolname"));
         items.Add(BuildCaption("Vehicle"));
@@ -160,6 +164,24 @@ public partial class transportmod_vehicle_usage_aspx {
         addButton.Text = "Save Bill";
         addButton.Click += addButton_Click;
         items.Add(addButton);
+    }
+
+    /// <summary>
+    /// Fills the bill header's lists on first load: the colleges, and the vehicles as
+    /// "type-id" text with the id as value.
+    /// </summary>
+    private void BindBillHeader()
+    {
+        DataSet ds = d2.select_method("select college_code, collname from collinfo order by college_code", hat, "text");
+        ddlschoolname.DataSource = ds;
+        ddlschoolname.DataTextField = "collname";
+        ddlschoolname.DataValueField = "college_code";
+        ddlschoolname.DataBind();
+        ds = d2.select_method("select Veh_Type + '-' + Veh_ID as VehText, Veh_ID from vehicle_master order by Veh_ID", hat, "text");
+        ddlvehicelno.DataSource = ds;
+        ddlvehicelno.DataTextField = "VehText";
+        ddlvehicelno.DataValueField = "Veh_ID";
+        ddlvehicelno.DataBind();
     }
 
     /// <summary>

@@ -26,6 +26,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
         if (!IsPostBack)
         {
             setHeader();
+            BindBillHeader();
             btntotalamount.Visible = false;
             panelupdate.Visible = false;
             lblIfsc.Visible = false;
@@ -144,8 +145,8 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
     }
 
     /// <summary>
-    /// Runs on every PreRender of the sheet. Each run restyles the sheet and appends a "Total" row
-    /// spanning 8 columns plus one blank row, so the row count rises by two per render.
+    /// Runs on every PreRender of the sheet and restyles it. The "Total" row is added once, by
+    /// setHeader.
     /// </summary>
     protected void fpvehirender(Object sender, EventArgs e)
     {
@@ -192,12 +193,6 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
 
             // Keeps the first row frozen while the sheet scrolls.
             Fpvehicle.Sheets[0].FrozenRowCount = 1;
-            int count = Fpvehicle.Sheets[0].RowCount;
-            Fpvehicle.Sheets[0].RowCount = count + 1;
-            Fpvehicle.Sheets[0].AddSpanCell(count, 0, 1, 8);
-            Fpvehicle.Sheets[0].Cells[count, 0].Text = "Total";
-            Fpvehicle.Sheets[0].Cells[count, 0].HorizontalAlign = HorizontalAlign.Right;
-            Fpvehicle.Sheets[0].RowCount++;
 
         }
         catch (Exception ex)
@@ -230,6 +225,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             btnsub.Visible = false;
             Btnadd.Visible = true;
             btnaddrow.Visible = true;
+            btnremoverow.Visible = true;
             txtamount.Enabled = true;
             txtamount.Text = "";
             txtamount.BackColor = Color.FromName("#FFFFFF");
@@ -299,8 +295,8 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
 
     /// <summary>
     /// The calendar extender writes dd/MM/yyyy. This swaps day and month into MM/dd/yyyy before
-    /// Convert.ToDateTime, which reads it with the current culture. Input without exactly three
-    /// parts is not parsed at all.
+    /// Convert.ToDateTime, which reads it as MM/dd/yyyy in the invariant culture. Input without
+    /// exactly three parts is not parsed at all.
     /// </summary>
     protected void Txtbilldate_TextChanged(object sender, EventArgs e)
     {
@@ -311,7 +307,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
         if (dsplit1.GetUpperBound(0) == 2)
         {
             string datea = Convert.ToString(dsplit1[1]) + '/' + Convert.ToString(dsplit1[0]) + '/' + Convert.ToString(dsplit1[2]);
-            todate = Convert.ToDateTime(datea);
+            todate = Convert.ToDateTime(datea, System.Globalization.CultureInfo.InvariantCulture);
         }
 
     }
