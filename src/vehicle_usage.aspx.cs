@@ -209,6 +209,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             Rdbitem.Enabled = false;
             // Item mode turns saving off. Only service mode, or the New button, turns it back on.
             Btnsave.Enabled = false;
+            Selectitems();
         }
         else
         {
