@@ -11,13 +11,14 @@ public partial class transportmod_vehicle_usage_aspx
     #region FUEL PANEL LISTS
 
     /// <summary>
-    /// Form Load of the fuel panel: the vehicle type, route, driver, purpose and remark lists, then
-    /// the vehicles of the first type with their route, driver and opening km. The start date is
-    /// today, written as its calendar writes it (dd/MM/yyyy).
+    /// Form Load of the fuel panel (after the page's load handlers): the vehicle type, route,
+    /// driver, purpose and remark lists, then the vehicles of the first type with their route,
+    /// driver and opening km. The start date is today, written as its calendar writes it
+    /// (dd/MM/yyyy).
     /// </summary>
-    protected override void OnLoad(EventArgs e)
+    protected override void OnLoadComplete(EventArgs e)
     {
-        base.OnLoad(e);
+        base.OnLoadComplete(e);
         if (!IsPostBack)
         {
             txt_date.Text = DateTime.Now.ToString("dd/MM/yyyy");
