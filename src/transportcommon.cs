@@ -17,18 +17,9 @@ public static class transportcommon
         return 0;
     }
 
-    /// <summary>
-    /// Makes @qs_lastclosingkm the last closing km of the vehicle @VehId. Returns the rows changed.
-    /// </summary>
     public static int IUD_SP_UpdateClosingKM(SqlParameter[] parameters)
     {
-        using (SqlConnection con = new SqlConnection(DatabaseLL.ConnectionString))
-        {
-            con.Open();
-            SqlCommand cmd = new SqlCommand("update vehicle_master set lastclosingkm = @qs_lastclosingkm where Veh_ID = @VehId", con);
-            cmd.Parameters.AddRange(parameters);
-            return cmd.ExecuteNonQuery();
-        }
+        return 0;
     }
 
     public static DataSet SP_getPurposeType()
