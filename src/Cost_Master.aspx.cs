@@ -425,9 +425,6 @@ public partial class Cost_Master_1 : maintenancepage
         sheet.ColumnHeader.Cells[0, first + 2].Text = "Stage";
         sheet.ColumnHeader.Cells[0, first + 3].Text = "Cost";
         sheet.ColumnHeader.Cells[0, first + 4].Text = "Month-wise";
-        TextCellType cost = new TextCellType();
-        cost.FilterChars = "0123456789.";
-        sheet.Columns[first + 3].CellType = cost;
         ButtonCellType button = new ButtonCellType();
         button.ButtonType = FarPoint.Web.Spread.ButtonType.PushButton;
         button.Text = "Allot";
