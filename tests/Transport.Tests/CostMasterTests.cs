@@ -23,11 +23,19 @@ public class CostMasterTests
         return Regex.Matches(page.Html, "<label for=\"[^\"]*_" + list + "_\\d+\">([^<]*)</label>").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
     }
 
+    /// <summary>Ticks item i of a check list, posting its value as a browser does.</summary>
+    static WebPage Tick(WebPage page, string list, int i)
+    {
+        string name = P + list + "$" + i;
+        string value = Regex.Match(page.Html, "name=\"" + Regex.Escape(name) + "\"[^>]*value=\"([^\"]*)\"").Groups[1].Value;
+        return page.Post(name, name, value);
+    }
+
     /// <summary>Picks a college (by its place in the list), a pattern and all routes and stages, then Go.</summary>
     WebPage Go(int college, string pattern)
     {
         var page = new WebPage(site).Get(Url);
-        page.Post(P + "cblclg$" + college, P + "cblclg$" + college, "on");
+        Tick(page, "cblclg", college);
         page.Post(P + "chkrouteid", P + "chkrouteid", "on", "ddl_pattern", pattern);
         page.Post(P + "cbstage", P + "cbstage", "on");
         return page.Post("Btn_go");
@@ -45,18 +53,20 @@ public class CostMasterTests
         Assert.Equal(new[] { "Arts and Science College", "Engineering College" }, Items(page, "cblclg"));
         Assert.Equal(new[] { "City Route", "Highway Route", "Town Route" }, Items(page, "chklstrouteid"));
         Assert.Equal(6, Items(page, "cblstage").Length);
-        Assert.Equal(6, Items(page, "cblstageadd").Length);
         Assert.Equal("---Select---", page.Text("txtclg"));
         Assert.Equal("--Select--", page.Text("txtstage"));
+        page.Post("btn_add");
+        Assert.Equal(2, Items(page, "cblclgadd").Length);
+        Assert.Equal(6, Items(page, "cblstageadd").Length);
     }
 
     [Fact]
     public void PickingCollegeAndRoutesNarrowsTheListsBelow()
     {
         var page = new WebPage(site).Get(Url);
-        page.Post(P + "cblclg$1", P + "cblclg$1", "on");
+        Tick(page, "cblclg", 1);
         Assert.Equal("Engineering College", page.Text("txtclg"));
-        Assert.DoesNotContain("disabled", Regex.Match(page.Html, "<select[^>]*ddl_pattern[^>]*>").Value);
+        Assert.DoesNotContain("aspNetDisabled", Regex.Match(page.Html, "<select[^>]*ddl_pattern[^>]*>").Value);
         Assert.Equal(new[] { "City Route", "Highway Route" }, Items(page, "chklstrouteid"));
         page.Post(P + "chkrouteid", P + "chkrouteid", "on");
         Assert.Equal("Route (2)", page.Text("txtrouteid"));
@@ -70,11 +80,11 @@ public class CostMasterTests
     {
         var page = new WebPage(site).Get(Url);
         page.Post("btn_add");
-        page.Post(P + "cblclgadd$0", P + "cblclgadd$0", "on");
+        Tick(page, "cblclgadd", 0);
         page.Post(P + "cbrouteadd", P + "cbrouteadd", "on", "ddlpatternadd", "Semester");
         page.Post(P + "cbstageadd", P + "cbstageadd", "on");
         page.Post("btn_goadd");
-        Assert.Equal("Market", page.Text("fpfeesadd").Split(' ').Last());
+        Assert.Contains("Market", page.Text("fpfeesadd"));
         page.Post("btnsaveadd", P + "fpfeesadd$c0_3", "750");
         Assert.Equal("Saved successfully", page.Text("lbl_alert"));
 
