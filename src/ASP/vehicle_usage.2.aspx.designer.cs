@@ -1136,6 +1136,7 @@ namespace ASP {
             lbldescribtionvalid.ID = "lbldescribtionvalid";
             lbldescribtionvalid.Text = "*";
             lbldescribtionvalid.ForeColor = global::System.Drawing.Color.Red;
+            lbldescribtionvalid.Visible = false;
             return lbldescribtionvalid;
         }
         
@@ -1170,6 +1171,7 @@ namespace ASP {
             lblamountvalid.ID = "lblamountvalid";
             lblamountvalid.Text = "*";
             lblamountvalid.ForeColor = global::System.Drawing.Color.Red;
+            lblamountvalid.Visible = false;
             return lblamountvalid;
         }
         
@@ -1204,6 +1206,7 @@ namespace ASP {
             Lblfinalvat = new global::System.Web.UI.WebControls.Label();
             Lblfinalvat.ID = "Lblfinalvat";
             Lblfinalvat.Text = "Total Cost";
+            Lblfinalvat.Visible = false;
             Lblfinalvat.Attributes["Style"] = "font-family: Book Antiqua;\r\n                                                        font-size: medium;";
             return Lblfinalvat;
         }

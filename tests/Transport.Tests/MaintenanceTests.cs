@@ -83,11 +83,12 @@ public class MaintenanceTests
         var page = FilledEntry("B-77");
         page.Post("Btnsave");
         Assert.Equal("Saved Successfully", page.Text("Lblwarning"));
+        Assert.Equal("", page.Text("txtcompanyname"));
         var rows = site.Sql("select * from Vehicleusage_Transaction where billno = 'B-77'");
         Assert.Equal(1, rows.Rows.Count);
         Assert.Equal("V2", rows.Rows[0]["vehicleid"]);
         Assert.Equal("120", rows.Rows[0]["travellingkm"]);
-        Assert.Equal("Oil change", rows.Rows[0]["unitname"]);
+        Assert.Equal("Oil change", rows.Rows[0]["unitname"].ToString().Trim());
         page.Post("Btndelete", "Txtbillno", "B-77");
         Assert.Equal("Deleted Successfully", page.Text("Lblwarning"));
         Assert.Equal(0, site.Sql("select * from Vehicleusage_Transaction where billno = 'B-77'").Rows.Count);

@@ -175,7 +175,7 @@ public class WebPage
                 Fields[select.Groups[1].Value] = HttpUtility.HtmlDecode(option.Groups[1].Value);
         }
         foreach (Match area in Regex.Matches(Html, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline))
-            Fields[area.Groups[1].Value] = HttpUtility.HtmlDecode(area.Groups[2].Value);
+            Fields[area.Groups[1].Value] = HttpUtility.HtmlDecode(Regex.Replace(area.Groups[2].Value, "^\r?\n", ""));
         return this;
     }
 
