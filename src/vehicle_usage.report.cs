@@ -104,8 +104,7 @@ public partial class transportmod_vehicle_usage_aspx
         }
         else
         {
-            hat.Add("@company", Session["Com_Code"].ToString());
-            ReportFill(Fpmaintance, "select m.vehicleid as [Vehicle ID], v.Reg_No as [Reg No], convert(varchar(10), convert(datetime, m.recorddate, 101), 103) as [Date], i.ItemName as Purpose, m.companyname as Company, m.billno as [Bill No], convert(varchar(10), convert(datetime, m.billdate, 101), 103) as [Bill Date], m.unitname as Description, convert(money, m.incltotalamount) as Amount, convert(money, m.totalamount) as VAT, convert(money, m.incltotalamount) + convert(money, m.totalamount) as Total from Vehicleusage_Transaction m left join vehicle_master v on v.Veh_ID = m.vehicleid left join FT_Itemmaster i on i.Itemcode = m.itemcode and i.CompanyCode = @company where m.vehicleid in (" + vehicles + ") and convert(datetime, m.recorddate, 101) >= @from and convert(datetime, m.recorddate, 101) < @to order by convert(datetime, m.recorddate, 101), m.billno", true);
+            ReportFill(Fpmaintance, "select m.vehicleid as [Vehicle ID], v.Reg_No as [Reg No], convert(varchar(10), convert(datetime, m.recorddate, 101), 103) as [Date], m.purpose as Purpose, m.companyname as Company, m.billno as [Bill No], convert(varchar(10), convert(datetime, m.billdate, 101), 103) as [Bill Date], m.unitname as Description, convert(money, m.incltotalamount) as Amount, convert(money, m.totalamount) as VAT, convert(money, m.incltotalamount) + convert(money, m.totalamount) as Total from Vehicleusage_Transaction m left join vehicle_master v on v.Veh_ID = m.vehicleid where m.vehicleid in (" + vehicles + ") and convert(datetime, m.recorddate, 101) >= @from and convert(datetime, m.recorddate, 101) < @to order by convert(datetime, m.recorddate, 101), m.billno", true);
         }
     }
 

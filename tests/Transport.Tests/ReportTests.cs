@@ -26,7 +26,7 @@ public class ReportTests
     /// <summary>A bill as the maintenance save stores it: dates month first, amount and VAT as text.</summary>
     void Bill(string vehicle, string date, string billno, string amount, string vat)
     {
-        site.Sql("insert into Vehicleusage_Transaction (serialcode, vehicleid, vehiclenumber, recorddate, companyname, billno, billdate, itemcode, unitname, incltotalamount, totalamount, companycode) values ('1', '" + vehicle + "', '', '" + date + "', 'City Motors', '" + billno + "', '" + date + "', '501', 'Front tyres', '" + amount + "', '" + vat + "', '1')");
+        site.Sql("insert into Vehicleusage_Transaction (serialcode, vehicleid, vehiclenumber, recorddate, companyname, billno, billdate, itemcode, unitname, incltotalamount, totalamount, purpose, companycode) values ('1', '" + vehicle + "', '', '" + date + "', 'City Motors', '" + billno + "', '" + date + "', '501', 'Front tyres', '" + amount + "', '" + vat + "', 'Tyre Change', '1')");
     }
 
     /// <summary>Ticks the vehicles, picks the report type and the dates, then Go.</summary>
