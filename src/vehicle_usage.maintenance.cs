@@ -68,7 +68,6 @@ public partial class transportmod_vehicle_usage_aspx
             ddlregno.Items.Add(new ListItem(dv.Table.Rows[0]["Reg_No"].ToString(), dv.Table.Rows[0]["Reg_No"].ToString()));
             Txtopeingkm.Text = dv.Table.Rows[0]["lastclosingkm"].ToString();
         }
-        txtclosingkm_TextChanged(sender, e);
     }
 
     /// <summary>
@@ -77,6 +76,7 @@ public partial class transportmod_vehicle_usage_aspx
     protected void txtclosingkm_TextChanged(object sender, EventArgs e)
     {
         double travelling = dbo.getdouble(txtclosingkm.Text) - dbo.getdouble(Txtopeingkm.Text);
+        lblerr1.Text = "";
         if (travelling < 0)
         {
             lblerr1.Visible = true;
