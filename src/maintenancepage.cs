@@ -61,6 +61,29 @@ public class maintenancepage : Page, System.Web.SessionState.IRequiresSessionSta
         return null;
     }
 
+    /// <summary>
+    /// Mono lists an UpdatePanel that sits in an always-updating one among the panels a partial
+    /// reply refreshes, although it renders inside its parent; the browser refuses such a reply
+    /// when that panel was hidden before (Cost Master's Add pop-up). It updates with its parent,
+    /// so it is left to it.
+    /// </summary>
+    protected override void OnPreRenderComplete(EventArgs e)
+    {
+        base.OnPreRenderComplete(e);
+        LeaveNestedPanels(this, false);
+    }
+
+    static void LeaveNestedPanels(Control parent, bool inAlwaysPanel)
+    {
+        foreach (Control control in parent.Controls)
+        {
+            UpdatePanel panel = control as UpdatePanel;
+            if (panel != null && inAlwaysPanel)
+                panel.UpdateMode = UpdatePanelUpdateMode.Conditional;
+            LeaveNestedPanels(control, inAlwaysPanel || (panel != null && panel.UpdateMode == UpdatePanelUpdateMode.Always));
+        }
+    }
+
     protected override void OnUnload(EventArgs e)
     {
         if (vehicleUsageCon != null)

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Linq;
+using System.Net.Http;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -41,6 +43,15 @@ public class CostMasterTests
         return page.Post("Btn_go");
     }
 
+    /// <summary>Posts a button's click as the page's script does: a partial postback of UpdatePanel6.</summary>
+    string Async(WebPage page, string button)
+    {
+        var form = new Dictionary<string, string>(page.Fields) { { P + "ScriptManager1", P + "UpdatePanel6|" + P + button }, { P + button, "x" }, { "__ASYNCPOST", "true" } };
+        var request = new HttpRequestMessage(HttpMethod.Post, site.BaseUrl + Url) { Content = new FormUrlEncodedContent(form) };
+        request.Headers.Add("X-MicrosoftAjax", "Delta=true");
+        return new HttpClient().SendAsync(request).Result.Content.ReadAsStringAsync().Result;
+    }
+
     int Count(string where)
     {
         return System.Convert.ToInt32(site.Sql("select count(*) from " + where).Rows[0][0]);
@@ -58,6 +69,16 @@ public class CostMasterTests
         page.Post("btn_add");
         Assert.Equal(2, Items(page, "cblclgadd").Length);
         Assert.Equal(6, Items(page, "cblstageadd").Length);
+    }
+
+    [Fact]
+    public void AddOpensThePopUpInAPartialReplyThatRefreshesOnlyPanelsOnThePage()
+    {
+        var page = new WebPage(site).Get(Url);
+        string reply = Async(page, "btn_add");
+        Assert.Contains("id=\"ctl00_MainContent_divadd\"", reply);
+        foreach (string panel in Regex.Match(reply, @"\|panelsToRefreshIDs\|\|([^|]*)\|").Groups[1].Value.Split(','))
+            Assert.Contains("id=\"" + panel.Replace('$', '_') + "\"", page.Html);
     }
 
     [Fact]
