@@ -4,7 +4,7 @@ using System.Web.UI;
 
 /// <summary>
 /// The print user control (~/Usercontrols/PrintMaster.ascx): shows a grid under its title in a
-/// window of its own and opens the browser's print dialog.
+/// hidden frame of the page and opens the browser's print dialog for it.
 /// </summary>
 public class usercontrols_printmaster_ascx : UserControl
 {
@@ -16,9 +16,7 @@ public class usercontrols_printmaster_ascx : UserControl
         StringWriter html = new StringWriter();
         spread.RenderControl(new HtmlTextWriter(html));
         string document = "<html><head><title>" + Page.Server.HtmlEncode(title) + "</title></head><body><h3>" + Page.Server.HtmlEncode(title) + "</h3>" + html + "</body></html>";
-        Visible = true;
-        Controls.Clear();
-        Controls.Add(new LiteralControl("<script type=\"text/javascript\">var printwindow = window.open('', '_blank'); printwindow.document.write(" + System.Web.HttpUtility.JavaScriptStringEncode(document, true) + "); printwindow.document.close(); printwindow.print();</script>"));
+        ScriptManager.RegisterStartupScript(Page, GetType(), "print", "var printframe = document.getElementById('printframe') || document.body.appendChild(document.createElement('iframe')); printframe.id = 'printframe'; printframe.style.cssText = 'position: absolute; width: 0; height: 0; border: 0'; printframe.contentWindow.document.open(); printframe.contentWindow.document.write(" + System.Web.HttpUtility.JavaScriptStringEncode(document, true) + "); printframe.contentWindow.document.close(); printframe.contentWindow.print();", true);
     }
 
 }

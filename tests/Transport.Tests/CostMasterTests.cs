@@ -156,11 +156,13 @@ public class CostMasterTests
     }
 
     [Fact]
-    public void PrintSendsTheGridToThePrintControl()
+    public void PrintSendsTheGridToAPrintFrameInThePartialReply()
     {
         site.Sql("insert into Transport_Cost (college_code, Fee_Pattern, Route_ID, Stage_ID, Cost) values ('14', 'Monthly', 'R3', 'S6', 90)");
-        var page = Go(0, "Monthly").Post("btnprintmaster");
-        Assert.Contains("window.open", page.Html);
-        Assert.Contains("Cost Master", page.Html);
+        string reply = Async(Go(0, "Monthly"), "btnprintmaster");
+        var script = Regex.Match(reply, @"\|scriptStartupBlock\|ScriptContentNoTags\|var printframe .*?print\(\);").Value;
+        Assert.Contains("Cost Master", script);
+        Assert.Contains("Market", script);
+        Assert.EndsWith("printframe.contentWindow.print();", script);
     }
 }

@@ -160,10 +160,10 @@ public class ReportTests
         Trip("V1", "09/09/2023", 10, 950, 60);
         var page = Go("Fuel Report", "01/09/2023", "30/09/2023", 0);
         page.Post("btnprintmaster");
-        var script = Regex.Match(page.Html, "<script type=\"text/javascript\">var printwindow = window.open.*?</script>", RegexOptions.Singleline).Value;
+        var script = Regex.Match(page.Html, "var printframe = .*?</script>", RegexOptions.Singleline).Value;
         Assert.Contains("Vehicle Usage - Fuel Report (01/09/2023 to 30/09/2023)", script);
         Assert.Contains("950.00", script);
-        Assert.Contains("printwindow.print()", script);
+        Assert.Contains("printframe.contentWindow.print()", script);
         page.Post("ddl_report", "ddl_report", "General");
         Assert.Equal("No Report to Print", page.Post("btnprintmaster").Text("errmsg"));
     }
