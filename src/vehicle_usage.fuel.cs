@@ -343,6 +343,24 @@ public partial class transportmod_vehicle_usage_aspx
         lblmessagefule.Visible = true;
     }
 
+    /// <summary>
+    /// Fuel New Event (after the maintenance New of the same button): a new trip, none held for
+    /// Update, the form as it loads, with the vehicle's last closing km read again as opening km.
+    /// </summary>
+    protected void btn_fuelnew_click(object sender, EventArgs e)
+    {
+        ViewState.Remove("FuelEntryID");
+        txt_date.Text = DateTime.Now.ToString("dd/MM/yyyy");
+        txtarivaldate.Text = "";
+        txt_fuel.Text = "";
+        txtfuelltrs.Text = "";
+        Txtfuelamount.Text = "";
+        txt_closekm.Text = "";
+        txtrm.Text = "";
+        lblmessagefule.Visible = false;
+        ddlvecid_SelectedIndexChanged(sender, e);
+    }
+
     #endregion
 
     #region FUNCTIONS

@@ -859,6 +859,7 @@ namespace ASP {
             
             #line 521 "transportmod_vehicle_usage.aspx"
             @__ctrl.Click += new System.EventHandler(this.btn_cancel_click);
+            @__ctrl.Click += new System.EventHandler(this.btn_fuelnew_click);
             
             #line default
             #line hidden

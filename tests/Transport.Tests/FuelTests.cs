@@ -99,6 +99,21 @@ public class FuelTests
     }
 
     [Fact]
+    public void NewStartsANewTrip()
+    {
+        var page = Open();
+        double opening = double.Parse(page.Text("txt_openkm"));
+        page.Post("btn_save", Trip(page, "trip before new"));
+        page.Post("btn_cancel");
+        Assert.Equal(new[] { DateTime.Now.ToString("dd/MM/yyyy"), "", "", "", "", null }, new[] { "txt_date", "txtarivaldate", "txt_fuel", "txt_closekm", "txtrm", "lblmessagefule" }.Select(page.Text));
+        Assert.Equal((opening + 150).ToString(), page.Text("txt_openkm"));
+        page.Post("Btnupdate", Trip(page, "trip after new"));
+        Assert.Equal("Please Save the Trip before Update", page.Text("lbl_Validation"));
+        page.Post("btn_save", Trip(page, "trip after new"));
+        Assert.Equal(new object[] { opening, opening + 150 }, site.Sql("select Opening_KM from Vehicle_Fuel_Entry where Remarks like 'trip % new' order by Entry_ID").Rows.Cast<DataRow>().Select(r => r[0]));
+    }
+
+    [Fact]
     public void SaveRefusesWhatIsMissing()
     {
         var page = Open();
