@@ -23,7 +23,7 @@ public class ReportTests
         site.Sql("insert into Vehicle_Fuel_Entry (Veh_ID, Driver_Code, Start_Place, Start_Date, Start_Time, Dest_Place, Fuel_Litres, Rate_Per_Litre, Fuel_Amount, Opening_KM, Closing_KM, Travelling_KM) values ('" + vehicle + "', 'D1', 'College', convert(datetime, '" + date + "', 103), '08:00', 'Bus Stand', " + litres + ", 95, " + amount + ", 1000, " + (1000 + km) + ", " + km + ")");
     }
 
-    /// <summary>A bill as the maintenance save stores it: dates month first, amount and VAT as text.</summary>
+    /// <summary>A bill as the maintenance save stores it: dates month first, amount and VAT rate (%) as text.</summary>
     void Bill(string vehicle, string date, string billno, string amount, string vat)
     {
         site.Sql("insert into Vehicleusage_Transaction (serialcode, vehicleid, vehiclenumber, recorddate, companyname, billno, billdate, itemcode, unitname, incltotalamount, totalamount, purpose, companycode) values ('1', '" + vehicle + "', '', '" + date + "', 'City Motors', '" + billno + "', '" + date + "', '501', 'Front tyres', '" + amount + "', '" + vat + "', 'Tyre Change', '1')");
@@ -85,7 +85,7 @@ public class ReportTests
         Trip("V1", "05/03/2023", 20, 1900, 120);
         Trip("V1", "31/03/2023", 10, 950, 80);
         Trip("V1", "01/04/2023", 10, 950, 80);
-        Bill("V1", "03/10/2023", "RG1", "1500", "75");
+        Bill("V1", "03/10/2023", "RG1", "1500", "5");
         var page = Go("General", "01/03/2023", "31/03/2023", 0, 1);
         Assert.Equal(new[] { "Vehicle ID", "Reg No", "Trips", "KM", "Fuel Amount", "Maintenance Amount", "Total Cost", "" }, Grid(page, "Fpmaintenance")[0]);
         Assert.Equal(new[] { "V1", "TN 38 A 1234", "2", "200.00", "2850.00", "1575.00", "4425.00", "Details" }, Grid(page, "Fpmaintenance")[1]);
@@ -132,12 +132,12 @@ public class ReportTests
     [Fact]
     public void MaintenanceListsTheBillsAndMarksTheClickedOne()
     {
-        Bill("V2", "06/20/2023", "RM1", "8000", "400");
+        Bill("V2", "06/20/2023", "RM1", "1500", "5");
         Bill("V2", "07/01/2023", "RM2", "100", "5");
         var page = Go("Maintenance", "01/06/2023", "30/06/2023", 1);
         var grid = Grid(page, "Fpmaintance");
         Assert.Equal(2, grid.Length);
-        Assert.Equal(new[] { "V2", "TN 38 B 5678", "20/06/2023", "Tyre Change", "City Motors", "RM1", "20/06/2023", "Front tyres", "8000.00", "400.00", "8400.00", "Details" }, grid[1]);
+        Assert.Equal(new[] { "V2", "TN 38 B 5678", "20/06/2023", "Tyre Change", "City Motors", "RM1", "20/06/2023", "Front tyres", "1500.00", "75.00", "1575.00", "Details" }, grid[1]);
         Assert.DoesNotContain("#ADD8E6", Table(page, "Fpmaintance"));
         page.Post(P + "Fpmaintance", "__EVENTARGUMENT", "CellClick,0,3");
         Assert.Contains("#ADD8E6", Table(page, "Fpmaintance"));
