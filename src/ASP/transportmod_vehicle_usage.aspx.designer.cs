@@ -743,7 +743,7 @@ namespace ASP {
                     "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(22D, System.Web.UI.WebControls.UnitType.Pixel);
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 23px;\r\n                                            display: none; left: 850px; position: absolute; top: 352px; width: 27px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 23px;\r\n                                            left: 850px; position: absolute; top: 352px; width: 27px;");
             @__ctrl.Text = "-";
             @__ctrl.Click += new System.EventHandler(this.btnreovecritreia_Click);
             return @__ctrl;
@@ -774,7 +774,7 @@ namespace ASP {
                     "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(22D, System.Web.UI.WebControls.UnitType.Pixel);
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 23px; display: none; left: 990px; position: absolute;\r\n                                            top: 352px; width: 27px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 23px; left: 990px; position: absolute;\r\n                                            top: 352px; width: 27px;");
             @__ctrl.Text = "+";
             @__ctrl.Click += new System.EventHandler(this.btnnewcriteria_Click);
             return @__ctrl;

@@ -730,7 +730,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "typepadd";
             @__ctrl.Text = "+";
-            @__ctrl.Attributes["Style"] = "font-family: Book Antiqua;\r\n                                            font-size: small; height: 22px; display: none;";
+            @__ctrl.Attributes["Style"] = "font-family: Book Antiqua;\r\n                                            font-size: small; height: 22px;";
             System.Web.UI.WebControls.FontInfo @__ctrl2;
             @__ctrl2 = @__ctrl.Font;
             string[] @__ctrl3 = new string[1];
@@ -790,7 +790,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "typeremove";
             @__ctrl.Text = "-";
-            @__ctrl.Attributes["Style"] = "font-family: Book Antiqua;\r\n                                            font-size: small; height: 22px; display: none;";
+            @__ctrl.Attributes["Style"] = "font-family: Book Antiqua;\r\n                                            font-size: small; height: 22px;";
             System.Web.UI.WebControls.FontInfo @__ctrl2;
             @__ctrl2 = @__ctrl.Font;
             string[] @__ctrl3 = new string[1];

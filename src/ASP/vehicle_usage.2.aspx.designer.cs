@@ -988,7 +988,7 @@ namespace ASP {
             Btnadd.Font.Name = "Book Antiqua";
             Btnadd.Font.Size = global::System.Web.UI.WebControls.FontUnit.Small;
             Btnadd.Height = global::System.Web.UI.WebControls.Unit.Pixel(22);
-            Btnadd.Attributes["Style"] = "height: 23px; display: none; left: 95px; position: absolute;\r\n                                                        top: 545px; width: 27px;";
+            Btnadd.Attributes["Style"] = "height: 23px; left: 95px; position: absolute;\r\n                                                        top: 545px; width: 27px;";
             Btnadd.Click += btnadd_Click;
             Btnadd.Click += btnaddpurposelist_Click;
             return Btnadd;
@@ -1008,7 +1008,7 @@ namespace ASP {
             btnsub = new global::System.Web.UI.WebControls.Button();
             btnsub.ID = "btnsub";
             btnsub.Text = "-";
-            btnsub.Attributes["Style"] = "left: 250px; display: none;\r\n                                                        position: absolute; top: 545px; font-family: Book Antiqua; font-size: small;\r\n                                                        height: 22px;";
+            btnsub.Attributes["Style"] = "left: 250px;\r\n                                                        position: absolute; top: 545px; font-family: Book Antiqua; font-size: small;\r\n                                                        height: 22px;";
             btnsub.Font.Name = "Book Antiqua";
             btnsub.Font.Size = global::System.Web.UI.WebControls.FontUnit.Small;
             btnsub.Height = global::System.Web.UI.WebControls.Unit.Pixel(22);

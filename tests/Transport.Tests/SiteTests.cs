@@ -42,6 +42,14 @@ public class SiteTests
     }
 
     [Fact]
+    public void PlusAndMinusButtonsAreNotHidden()
+    {
+        var page = new WebPage(site).Get("/TransportMod/Vehicle_Usage.aspx");
+        foreach (string id in new[] { "btnsub", "Btnadd", "typepadd", "typeremove", "btnnewcriteria", "btnreovecritreia" })
+            Assert.Matches("<input[^>]*_" + id + "\"(?![^>]*display: ?none)[^>]*>", page.Html);
+    }
+
+    [Fact]
     public void SqlClientFillsADataSetAndCommitsOrRollsBackParameterisedInserts()
     {
         using (var con = new SqlConnection(site.ConnectionString))
