@@ -61,6 +61,15 @@ public class maintenancepage : Page, System.Web.SessionState.IRequiresSessionSta
         return null;
     }
 
+    /// <summary>
+    /// Mono's HtmlTextWriter indents the text after a multi-line box's leading new line, so the
+    /// box would post back tab characters; the page's writer indents with an empty string.
+    /// </summary>
+    protected override HtmlTextWriter CreateHtmlTextWriter(System.IO.TextWriter tw)
+    {
+        return new HtmlTextWriter(tw, "");
+    }
+
     protected override void OnUnload(EventArgs e)
     {
         if (vehicleUsageCon != null)

@@ -107,6 +107,14 @@ public class MaintenanceTests
     }
 
     [Fact]
+    public void DescriptionBoxPostsBackWhatWasTyped()
+    {
+        var page = FilledEntry("B-79");
+        Assert.Equal("Oil change", page.Fields[page.Name("txtdescription")]);
+        Assert.Equal("Please Enter Describtion", page.Post("Btnsave", "txtdescription", "").Post("Btnsave").Text("lblerr1"));
+    }
+
+    [Fact]
     public void AClosedDayTurnsSavingOff()
     {
         site.Sql("insert into DayEndClose (companycode, closedate) values ('1', convert(datetime, '" + DateTime.Today.ToString("dd/MM/yyyy") + "', 103))");
