@@ -68,6 +68,11 @@ public partial class transportmod_vehicle_usage_aspx
             ddlregno.Items.Add(new ListItem(dv.Table.Rows[0]["Reg_No"].ToString(), dv.Table.Rows[0]["Reg_No"].ToString()));
             Txtopeingkm.Text = dv.Table.Rows[0]["lastclosingkm"].ToString();
         }
+        // A closing km still empty (or 0) is not checked: the check would flag it.
+        if (dbo.getdouble(txtclosingkm.Text) != 0)
+        {
+            txtclosingkm_TextChanged(sender, e);
+        }
     }
 
     /// <summary>

@@ -115,6 +115,16 @@ public class MaintenanceTests
     }
 
     [Fact]
+    public void ChangingTheVehicleWorksTheTravellingKmOutAgain()
+    {
+        var page = new WebPage(site).Get(Url).Post("ddlvechicletype", "ddlvechicletype", "Bus");
+        Assert.Equal("", page.Post("Ddlvehicleid", "Ddlvehicleid", "V1").Text("lblerr1"));
+        page.Post("Ddlvehicleid", "Ddlvehicleid", "V2").Post("txtclosingkm", "txtclosingkm", "8450").Post("Ddlvehicleid", "Ddlvehicleid", "V1");
+        Assert.Equal("0", page.Text("txttravellingkm"));
+        Assert.Contains("must not be less", page.Text("lblerr1"));
+    }
+
+    [Fact]
     public void AClosedDayTurnsSavingOff()
     {
         site.Sql("insert into DayEndClose (companycode, closedate) values ('1', convert(datetime, '" + DateTime.Today.ToString("dd/MM/yyyy") + "', 103))");
