@@ -295,8 +295,8 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
 
     /// <summary>
     /// The calendar extender writes dd/MM/yyyy. This swaps day and month into MM/dd/yyyy before
-    /// Convert.ToDateTime, which reads it as MM/dd/yyyy in the invariant culture. Input without
-    /// exactly three parts is not parsed at all.
+    /// DateTime.TryParse, which reads it as MM/dd/yyyy in the invariant culture. Input without
+    /// exactly three parts, or a date it cannot read, is not parsed at all.
     /// </summary>
     protected void Txtbilldate_TextChanged(object sender, EventArgs e)
     {
@@ -307,7 +307,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
         if (dsplit1.GetUpperBound(0) == 2)
         {
             string datea = Convert.ToString(dsplit1[1]) + '/' + Convert.ToString(dsplit1[0]) + '/' + Convert.ToString(dsplit1[2]);
-            todate = Convert.ToDateTime(datea, System.Globalization.CultureInfo.InvariantCulture);
+            DateTime.TryParse(datea, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out todate);
         }
 
     }

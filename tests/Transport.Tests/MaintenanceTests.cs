@@ -125,6 +125,13 @@ public class MaintenanceTests
     }
 
     [Fact]
+    public void ABadBillDateGetsTheSaveDateMessage()
+    {
+        Assert.Equal("Please Enter Proper Date", FilledEntry("B-80").Post("Btnsave", "Txtbilldate", "32/12/2026").Text("lblerr1"));
+        Assert.Equal(System.Net.HttpStatusCode.OK, new WebPage(site).Get(Url).Post("addButton", "Txtbilldate", "32/12/2026").Status);
+    }
+
+    [Fact]
     public void AClosedDayTurnsSavingOff()
     {
         site.Sql("insert into DayEndClose (companycode, closedate) values ('1', convert(datetime, '" + DateTime.Today.ToString("dd/MM/yyyy") + "', 103))");
