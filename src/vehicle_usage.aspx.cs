@@ -102,7 +102,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
 
         string Q2;
 
-        Q2 = " insert into FT_Itemmaster (CompanyCode,Itemcode,ItemName, CategoryCode,ReferenceNo,ItemType,MeasurementName,LocationCode) values ('" + Session["Com_Code"].ToString() + "','" + itemcode + "','" + txtpurpose.Text.ToString().Replace("'", "''") + "','50','','Service','EACH','" + Session["Loc_Code"].ToString() + "')";
+        Q2 = " insert into FT_Itemmaster (CompanyCode,Itemcode,ItemName, CategoryCode,ReferenceNo,ItemType,MeasurementName,LocationCode,finyear) values ('" + Session["Com_Code"].ToString() + "','" + itemcode + "','" + txtpurpose.Text.ToString().Replace("'", "''") + "','50','','Service','EACH','" + Session["Loc_Code"].ToString() + "','" + Session["Fin_Year"].ToString() + "')";
 
         // A result of "Exists" only shows the alert. The method carries on and still reloads the
         // purpose by name.

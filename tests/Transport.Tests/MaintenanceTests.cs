@@ -132,6 +132,22 @@ public class MaintenanceTests
     }
 
     [Fact]
+    public void EachNewPurposeGetsTheNextCodeAndCanBePicked()
+    {
+        var page = new WebPage(site).Get(Url);
+        page.Post("btnsub");
+        page.Post("addnew");
+        page.Post("btnaddpurpose", "txtpurpose", "Brake Pads");
+        page.Post("btnaddpurpose", "txtpurpose", "Wiper Blades");
+        var codes = site.Sql("select Itemcode from FT_Itemmaster where ItemName in ('Brake Pads', 'Wiper Blades') order by ItemName");
+        Assert.Equal(2, codes.Rows.Count);
+        Assert.Equal(int.Parse(codes.Rows[0][0].ToString()) + 1, int.Parse(codes.Rows[1][0].ToString()));
+        page.Post("ctl00$MainContent$Rdbitem", "ctl00$MainContent$service", "Rdbitem");
+        Assert.Contains("Brake Pads", page.Text("fsitem"));
+        Assert.Contains("Wiper Blades", page.Text("fsitem"));
+    }
+
+    [Fact]
     public void AClosedDayTurnsSavingOff()
     {
         site.Sql("insert into DayEndClose (companycode, closedate) values ('1', convert(datetime, '" + DateTime.Today.ToString("dd/MM/yyyy") + "', 103))");
