@@ -107,6 +107,47 @@ public class MaintenanceTests
     }
 
     [Fact]
+    public void DescriptionBoxPostsBackWhatWasTyped()
+    {
+        var page = FilledEntry("B-79");
+        Assert.Equal("Oil change", page.Fields[page.Name("txtdescription")]);
+        Assert.Equal("Please Enter Describtion", page.Post("Btnsave", "txtdescription", "").Post("Btnsave").Text("lblerr1"));
+    }
+
+    [Fact]
+    public void ChangingTheVehicleWorksTheTravellingKmOutAgain()
+    {
+        var page = new WebPage(site).Get(Url).Post("ddlvechicletype", "ddlvechicletype", "Bus");
+        Assert.Equal("", page.Post("Ddlvehicleid", "Ddlvehicleid", "V1").Text("lblerr1"));
+        page.Post("Ddlvehicleid", "Ddlvehicleid", "V2").Post("txtclosingkm", "txtclosingkm", "8450").Post("Ddlvehicleid", "Ddlvehicleid", "V1");
+        Assert.Equal("0", page.Text("txttravellingkm"));
+        Assert.Contains("must not be less", page.Text("lblerr1"));
+    }
+
+    [Fact]
+    public void ABadBillDateGetsTheSaveDateMessage()
+    {
+        Assert.Equal("Please Enter Proper Date", FilledEntry("B-80").Post("Btnsave", "Txtbilldate", "32/12/2026").Text("lblerr1"));
+        Assert.Equal(System.Net.HttpStatusCode.OK, new WebPage(site).Get(Url).Post("addButton", "Txtbilldate", "32/12/2026").Status);
+    }
+
+    [Fact]
+    public void EachNewPurposeGetsTheNextCodeAndCanBePicked()
+    {
+        var page = new WebPage(site).Get(Url);
+        page.Post("btnsub");
+        page.Post("addnew");
+        page.Post("btnaddpurpose", "txtpurpose", "Brake Pads");
+        page.Post("btnaddpurpose", "txtpurpose", "Wiper Blades");
+        var codes = site.Sql("select Itemcode from FT_Itemmaster where ItemName in ('Brake Pads', 'Wiper Blades') order by ItemName");
+        Assert.Equal(2, codes.Rows.Count);
+        Assert.Equal(int.Parse(codes.Rows[0][0].ToString()) + 1, int.Parse(codes.Rows[1][0].ToString()));
+        page.Post("ctl00$MainContent$Rdbitem", "ctl00$MainContent$service", "Rdbitem");
+        Assert.Contains("Brake Pads", page.Text("fsitem"));
+        Assert.Contains("Wiper Blades", page.Text("fsitem"));
+    }
+
+    [Fact]
     public void AClosedDayTurnsSavingOff()
     {
         site.Sql("insert into DayEndClose (companycode, closedate) values ('1', convert(datetime, '" + DateTime.Today.ToString("dd/MM/yyyy") + "', 103))");
