@@ -228,9 +228,9 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             btnremoverow.Visible = true;
             txtamount.Enabled = true;
             txtamount.Text = "";
-            txtamount.BackColor = Color.FromName("#FFFFFF");
+            txtamount.BackColor = ColorTranslator.FromHtml("#FFFFFF");
             Txttotalamount.Enabled = false;
-            Txttotalamount.BackColor = Color.FromName("#E8F7FE");
+            Txttotalamount.BackColor = ColorTranslator.FromHtml("#E8F7FE");
             txtremarks.Text = "";
             txtdescription.Text = "";
             Txttax.Text = "";
@@ -268,7 +268,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
         {
             double vat = 0;
             double amonut1 = 0;
-            txtamount.BackColor = Color.FromName("#FFFFFF");
+            txtamount.BackColor = ColorTranslator.FromHtml("#FFFFFF");
             if (Txtvat.Text != "")
                 double.TryParse(Convert.ToString(Txtvat.Text), out vat);
             if (txtamount.Text != "")
@@ -414,9 +414,9 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
                             panelupdate.Visible = false;
                             txtamount.Enabled = true;
                             txtamount.Text = "";
-                            txtamount.BackColor = Color.FromName("#FFFFFF");
+                            txtamount.BackColor = ColorTranslator.FromHtml("#FFFFFF");
                             Txttotalamount.Enabled = false;
-                            Txttotalamount.BackColor = Color.FromName("#E8F7FE");
+                            Txttotalamount.BackColor = ColorTranslator.FromHtml("#E8F7FE");
                             txtremarks.Text = "";
                             txtdescription.Text = "";
                             Txttax.Text = "";
@@ -1142,8 +1142,8 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             txtamount.Enabled = false;
             Txttotalamount.Enabled = true;
             btnsub.Visible = false;
-            Txttotalamount.BackColor = Color.FromName("#FFFFFF");
-            txtamount.BackColor = Color.FromName("#E8F7FE");
+            Txttotalamount.BackColor = ColorTranslator.FromHtml("#FFFFFF");
+            txtamount.BackColor = ColorTranslator.FromHtml("#E8F7FE");
             txttravellingkm.Text = "";
             txtclosingkm.Text = "";
             lblIfsc.Visible = false;

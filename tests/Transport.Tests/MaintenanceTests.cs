@@ -125,6 +125,13 @@ public class MaintenanceTests
     }
 
     [Fact]
+    public void TheAmountBoxStaysLightAfterAPostback()
+    {
+        var page = new WebPage(site).Get(Url).Post("btnsub").Post("ctl00$MainContent$Rdbmailtaince", "ctl00$MainContent$vehicle", "Rdbmailtaince");
+        Assert.Contains("background-color:White", System.Text.RegularExpressions.Regex.Match(page.Html, "<input[^>]*_txtamount\"[^>]*>").Value);
+    }
+
+    [Fact]
     public void ABadBillDateGetsTheSaveDateMessage()
     {
         Assert.Equal("Please Enter Proper Date", FilledEntry("B-80").Post("Btnsave", "Txtbilldate", "32/12/2026").Text("lblerr1"));
