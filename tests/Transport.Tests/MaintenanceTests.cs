@@ -128,7 +128,7 @@ public class MaintenanceTests
     public void TheAmountBoxStaysLightAfterAPostback()
     {
         var page = new WebPage(site).Get(Url).Post("btnsub").Post("ctl00$MainContent$Rdbmailtaince", "ctl00$MainContent$vehicle", "Rdbmailtaince");
-        Assert.Contains("background-color:White", System.Text.RegularExpressions.Regex.Match(page.Html, "<input[^>]*_txtamount\"[^>]*>").Value);
+        Assert.Matches("id=\"ctl00_MainContent_txtamount\"[^>]*background-color:White", page.Html);
     }
 
     [Fact]
