@@ -547,6 +547,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
         // "0" is treated as the placeholder choice, the same as an empty selection.
         if (Ddlvehicleid.SelectedValue == "" || Ddlvehicleid.SelectedValue == "0")
         {
+            lblerr1.Visible = true;
             lblerr1.Text = "Please Add Vehicle";
             Ddlvehicleid.Focus();
             return;
@@ -748,10 +749,8 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
         double fintotal = 0;
         double totamount = 0;
         totamount = dbo.getdouble(Txttotalamount.Text.ToString());
-        // The current final cost is part of the sum, so each click adds on top of the last result.
-        // For example, with final cost 10, tax 5 and total 100, repeated clicks give 115.00, then
-        // 220.00.
-        fintotal = dbo.getdouble(Txtfinalcost.Text) + dbo.getdouble(Txttax.Text) + totamount;
+        // Tax plus total, so repeated clicks give the same result: tax 5 and total 100 give 105.00.
+        fintotal = dbo.getdouble(Txttax.Text) + totamount;
         Txtfinalcost.Text = fintotal.ToString("0.00");
     }
 

@@ -62,9 +62,8 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
     }
 
     /// <summary>
-    /// When the update command is on column 7, the checkbox in column 8 of row 0 (not the active
-    /// row) decides the bank fields. 0, unchecked or unparsable, shows them, and any other value
-    /// hides them.
+    /// When the update command is on column 7, the checkbox in column 8 of the active row decides
+    /// the bank fields. 0, unchecked or unparsable, shows them, and any other value hides them.
     /// </summary>
     protected void Fpvehiclecmd(Object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
     {
@@ -87,7 +86,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             int bankmode = 0;
             // TryParse leaves bankmode at 0 for an empty or non-numeric cell, so the bank fields
             // show in that case too.
-            int.TryParse(Convert.ToString(Fpvehicle.Sheets[0].Cells[0, 8].Value).Trim(), out bankmode);
+            int.TryParse(Convert.ToString(Fpvehicle.Sheets[0].Cells[Convert.ToInt32(activerow), 8].Value).Trim(), out bankmode);
             if (bankmode == 0)
             {
                 lblIfsc.Visible = true;
@@ -378,15 +377,15 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
                             txtstyle.HorizontalAlign = FarPoint.Web.Spread.HorizontalAlign.Right;
                             txtstyle.BackColor = Color.FromName("#FFFFFF");
                             txtstyle.ForeColor = System.Drawing.Color.Black;
-                            // These lines use the same row index as count above, so they write
-                            // into the row just filled.
-                            Fpvehicle.Sheets[0].Cells[Fpvehicle.Sheets[0].RowCount - 2, 0].Text = "Total";
-                            Fpvehicle.Sheets[0].Cells[Fpvehicle.Sheets[0].RowCount - 2, 0].HorizontalAlign = HorizontalAlign.Right;
+                            // The "Total" row is the one below the data row (row_adv). The data
+                            // row keeps its remarks and takes the entry's cost in column 5.
+                            Fpvehicle.Sheets[0].Cells[Fpvehicle.Sheets[0].RowCount - 1, 0].Text = "Total";
+                            Fpvehicle.Sheets[0].Cells[Fpvehicle.Sheets[0].RowCount - 1, 0].HorizontalAlign = HorizontalAlign.Right;
                             txtstyle.BackColor = Color.FromName("#E8F7FE");
-                            Fpvehicle.Sheets[0].Cells[Fpvehicle.Sheets[0].RowCount - 2, 0].Tag = "TOT";
-                            Fpvehicle.Sheets[0].Rows[Fpvehicle.Sheets[0].RowCount - 2].Locked = true;
+                            Fpvehicle.Sheets[0].Cells[Fpvehicle.Sheets[0].RowCount - 1, 0].Tag = "TOT";
+                            Fpvehicle.Sheets[0].Rows[Fpvehicle.Sheets[0].RowCount - 1].Locked = true;
                             Fpvehicle.Sheets[0].Cells[Fpvehicle.Sheets[0].RowCount - 2, 5].Text = Txttotalamount.Text;
-                            Fpvehicle.Sheets[0].Rows[Fpvehicle.Sheets[0].RowCount - 2].Font.Bold = true;
+                            Fpvehicle.Sheets[0].Rows[Fpvehicle.Sheets[0].RowCount - 1].Font.Bold = true;
 
                             FarPoint.Web.Spread.ButtonCellType btncell = new FarPoint.Web.Spread.ButtonCellType();
                             FarPoint.Web.Spread.CheckBoxCellType txtchk = new FarPoint.Web.Spread.CheckBoxCellType();
@@ -505,7 +504,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             // second-to-last column.
             int col = Convert.ToInt32(Fpvehicle.Sheets[0].ColumnHeader.Cells.Count.ToString());
             int rowcount = Fpvehicle.Sheets[0].RowCount;
-            string strtotalamount = "";
+            string strtotalamount = "0";
             Double dimension;
             dimension = 0;
 
@@ -800,7 +799,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             txtamount.Enabled = true;
             purposetype();
             txtclosingkm.Attributes.Add("onkeypress", "return checkNumberFormat(event)");
-            if (ddlpurpose.SelectedItem.Text == "Cash")
+            if (ddlpurpose.SelectedItem.Text != "Cash")
             {
                 bankdetails();
             }
@@ -891,9 +890,9 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
         }
     }
     /// <summary>
-    /// Writes one bill record per sheet row, then updates the vehicle's last closing km from that
-    /// row's column 4. The bill header values and the total, tax and final amounts are repeated on
-    /// every row.
+    /// Writes one bill record per data row of the sheet, then updates the vehicle's last closing km
+    /// from that row's column 4. The bill header values and the total, tax and final amounts are
+    /// repeated on every row.
     /// </summary>
     public void savebill()
     {
@@ -943,6 +942,10 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
 
             for (int i = 0; i < Fpvehicle.Sheets[0].Rows.Count; i++)
             {
+                // Only rows added with a purpose (column 6) are bill records; the Total and blank
+                // rows are passed over.
+                if (Convert.ToString(Fpvehicle.Sheets[0].Cells[i, 6].Text) == "")
+                    continue;
                 amount = 0;
                 double.TryParse(Convert.ToString(Fpvehicle.Sheets[0].Cells[i, 5].Text), out amount);
                 // Column 8 feeds both @BillerBank and @IFsCode. Columns 9 to 11 give bank name,
@@ -950,18 +953,21 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
                 SqlParameter[] para = { new SqlParameter("@CompCode", txtcompanyname.Text), new SqlParameter("@OldVehId", VehId), new SqlParameter("@NewVehId", ddlvehicelno.SelectedValue), new SqlParameter("@UMarkList", ddlbillformat.SelectedItem.Text), new SqlParameter("@UMarkListId", ddlbillformat.SelectedValue), new SqlParameter("@UDate", tran.Transaction_SerDate(Txtbilldate.Text)), new SqlParameter("@ModeName", Fpvehicle.Sheets[0].Cells[i, 7].Text), new SqlParameter("@ModeId", Fpvehicle.Sheets[0].Cells[i, 6].Text), new SqlParameter("@UBillNo", Txtbillno.Text), new SqlParameter("@USecName", ddlschoolname.SelectedItem.Text), new SqlParameter("@USecId", ddlschoolname.SelectedValue), new SqlParameter("@Purpose", Fpvehicle.Sheets[0].Cells[i, 2].Text), new SqlParameter("@Description", Fpvehicle.Sheets[0].Cells[i, 1].Text), new SqlParameter("@openingkm", Fpvehicle.Sheets[0].Cells[i, 3].Text), new SqlParameter("@closingkm", Fpvehicle.Sheets[0].Cells[i, 4].Text), new SqlParameter("@amount", amount), new SqlParameter("@totamount", totalamount), new SqlParameter("@taxamt", taxamount), new SqlParameter("@finaltotamt", finaltot), new SqlParameter("@Remarks", Fpvehicle.Sheets[0].Cells[i, 0].Text), new SqlParameter("@CompType", CompTypeCode), new SqlParameter("@CreatedUser", Session["UserCode"]), new SqlParameter("@rollno", role), new SqlParameter("@BillerBank", Fpvehicle.Sheets[0].Cells[i, 8].Text), new SqlParameter("@IFsCode", Fpvehicle.Sheets[0].Cells[i, 8].Text), new SqlParameter("@BankName", Fpvehicle.Sheets[0].Cells[i, 9].Text), new SqlParameter("@BankId", Fpvehicle.Sheets[0].Cells[i, 10].Text), new SqlParameter("@Branch", Fpvehicle.Sheets[0].Cells[i, 11].Text) };
 
                 int ins = transportcommon.IUD_SP_VehicleUsageBill(para);
-                // The closing km is updated once per row, so the last row's value is the one left
-                // stored.
+                // The closing km is updated once per data row, so the last one's value is the one
+                // left stored.
                 SqlParameter[] para2 = { new SqlParameter("@VehId", VehId), new SqlParameter("@qs_lastclosingkm", Fpvehicle.Sheets[0].Cells[i, 4].Text) };
                 int inst = transportcommon.IUD_SP_UpdateClosingKM(para2);
             }
-            // The success message and the form reset run only when no row threw an exception.
+            // The success message and the form reset run only when no row threw an exception;
+            // otherwise the error is shown and the sheet stays as it is.
             lblalerterr.Text = "Saved Successfully";
             alertpopwindow.Visible = true;
             clearMethod();
         }
         catch (Exception ex)
         {
+            lblalerterr.Text = ex.Message;
+            alertpopwindow.Visible = true;
         }
     }
     public void fpvehi_blur()

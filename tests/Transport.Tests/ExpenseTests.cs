@@ -53,11 +53,11 @@ public class ExpenseTests
         return page.Post("btnaddrow", "txtlabel", "V3", P + "txtpurpose", mode, "txtremarks", "note", "txtdescription", description);
     }
 
-    /// <summary>Saves the bill for vehicle V3 and college 13, with the closing km typed in the sheet's last row.</summary>
+    /// <summary>Saves the bill for vehicle V3 and college 13, with the closing km typed in the last added row.</summary>
     static WebPage Save(WebPage page, string billNo, string km)
     {
         return page.Post("addButton", "Txtbilldate", "15/04/2026", "Txtbillno", billNo, "txtcompanyname", "C001", "ddlvehicelno", "V3",
-            "ddlbillformat", "2", "ddlschoolname", "13", P + "Fpvehicle$c" + (Rows(page).Count - 2) + "_4", km);
+            "ddlbillformat", "2", "ddlschoolname", "13", P + "Fpvehicle$c" + (Rows(page).Count - 4) + "_4", km);
     }
 
     [Fact]
@@ -95,8 +95,9 @@ public class ExpenseTests
         AddRow(page, "0", "200", "18", "fuel fill");
         AddRow(page, "1", "50", "10", "toll gate");
         var rows = Rows(page);
-        Assert.Equal(new[] { "Total", "fuel fill", "0", "0", "0", "236" }, rows[2]);
-        Assert.Equal(new[] { "Total", "toll gate", "1", "0", "0", "55" }, rows[4]);
+        Assert.Equal(new[] { "note", "fuel fill", "0", "0", "0", "236" }, rows[2]);
+        Assert.Equal(new[] { "Total" }, rows[3].Where(text => text != "").ToArray());
+        Assert.Equal(new[] { "note", "toll gate", "1", "0", "0", "55" }, rows[4]);
         Assert.Equal(7, rows.Count);
         page.Post("btnremoverow");
         Assert.DoesNotContain(Rows(page), row => row.Contains("toll gate"));
@@ -194,13 +195,29 @@ public class ExpenseTests
 
         var table = site.Sql("select Description, ModeName, amount, IFsCode, BankName, BankId, Branch, OldVehId, CompType, USecName, rollno, UDate from VehicleUsageBill where UBillNo = 'E-1' order by BillID");
         var bill = table.Rows.Cast<System.Data.DataRow>().Select(row => row.ItemArray.Select(Convert.ToString).ToArray()).ToList();
-        Assert.Equal(6, bill.Count);
-        Assert.Equal(new[] { "fuel fill", "Cash", "236", "", "", "", "" }, bill[1].Take(7));
-        Assert.Equal(new[] { "toll gate", "Bank", "55", "SBIN0001234", "State Bank of India", "SBI", "ATM" }, bill[3].Take(7));
+        // The Total and blank rows of the sheet are not bill records.
+        Assert.Equal(2, bill.Count);
+        Assert.Equal(new[] { "fuel fill", "Cash", "236", "", "", "", "" }, bill[0].Take(7));
+        Assert.Equal(new[] { "toll gate", "Bank", "55", "SBIN0001234", "State Bank of India", "SBI", "ATM" }, bill[1].Take(7));
         Assert.All(bill, row => Assert.Equal(new[] { "V3", "Van", "Engineering College" }, row.Skip(7).Take(3)));
         Assert.Single(bill.Select(row => row[10]).Distinct());
         Assert.Equal(new DateTime(2026, 4, 15), table.Rows[0]["UDate"]);
         Assert.Equal("4250", Convert.ToString(site.Sql("select lastclosingkm from vehicle_master where Veh_ID = 'V3'").Rows[0][0]));
+
+        // A database error on the second row is shown, and the sheet is kept for another try.
+        site.Sql("create unique index one_row_a_bill on VehicleUsageBill (UBillNo) where UBillNo = 'E-2'");
+        try
+        {
+            page = Sheet();
+            AddRow(page, "0", "10", "0", "oil");
+            Save(AddRow(page, "0", "20", "0", "grease"), "E-2", "4300");
+            Assert.Contains("UNIQUE", page.Text("lblalerterr"));
+            Assert.Equal(7, Rows(page).Count);
+        }
+        finally
+        {
+            site.Sql("drop index one_row_a_bill");
+        }
     }
 
     [Fact]
