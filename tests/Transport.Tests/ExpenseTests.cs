@@ -183,7 +183,7 @@ public class ExpenseTests
     }
 
     [Fact]
-    public void SaveBillStoresOneRecordPerSheetRowAndClearsTheSheet()
+    public void SaveBillStoresOneRecordPerAddedRowAndClearsTheSheet()
     {
         var page = Sheet();
         AddRow(page, "0", "200", "18", "fuel fill");
