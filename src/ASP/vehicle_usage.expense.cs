@@ -266,24 +266,24 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
         try
         {
             double vat = 0;
-            double amonut1 = 0;
+            double amount = 0;
             txtamount.BackColor = ColorTranslator.FromHtml("#FFFFFF");
             if (Txtvat.Text != "")
                 double.TryParse(Convert.ToString(Txtvat.Text), out vat);
             if (txtamount.Text != "")
-                double.TryParse(Convert.ToString(txtamount.Text), out amonut1);
+                double.TryParse(Convert.ToString(txtamount.Text), out amount);
             if (vat != 0)
             {
-                double totl = amonut1 * vat;
-                totl = totl / 100;
-                totl = amonut1 + totl;
-                Txttotalamount.Text = Convert.ToString(totl);
-                Txtfinalvat.Text = Convert.ToString(totl);
+                double total = amount * vat;
+                total = total / 100;
+                total = amount + total;
+                Txttotalamount.Text = Convert.ToString(total);
+                Txtfinalvat.Text = Convert.ToString(total);
             }
             else
             {
-                Txttotalamount.Text = Convert.ToString(amonut1);
-                Txtfinalvat.Text = Convert.ToString(amonut1);
+                Txttotalamount.Text = Convert.ToString(amount);
+                Txtfinalvat.Text = Convert.ToString(amount);
             }
         }
         catch (Exception ex)
