@@ -299,14 +299,13 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
     /// </summary>
     protected void Txtbilldate_TextChanged(object sender, EventArgs e)
     {
-        DateTime todate = new DateTime();
-        string aa2 = Txtbilldate.Text;
-        string[] dsplit1 = aa2.Split(new Char[] { '/' });
+        DateTime billdate = new DateTime();
+        string[] dateparts = Txtbilldate.Text.Split(new Char[] { '/' });
         // GetUpperBound(0) == 2 means exactly three parts: day, month and year.
-        if (dsplit1.GetUpperBound(0) == 2)
+        if (dateparts.GetUpperBound(0) == 2)
         {
-            string datea = Convert.ToString(dsplit1[1]) + '/' + Convert.ToString(dsplit1[0]) + '/' + Convert.ToString(dsplit1[2]);
-            DateTime.TryParse(datea, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out todate);
+            string monthfirstdate = Convert.ToString(dateparts[1]) + '/' + Convert.ToString(dateparts[0]) + '/' + Convert.ToString(dateparts[2]);
+            DateTime.TryParse(monthfirstdate, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out billdate);
         }
 
     }
