@@ -170,8 +170,8 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             FarPoint.Web.Spread.TextCellType txt = new FarPoint.Web.Spread.TextCellType();
             FarPoint.Web.Spread.TextCellType txtcell = new FarPoint.Web.Spread.TextCellType();
             FarPoint.Web.Spread.ButtonCellType btncell = new FarPoint.Web.Spread.ButtonCellType();
-            FarPoint.Web.Spread.CheckBoxCellType txtchk = new FarPoint.Web.Spread.CheckBoxCellType();
-            txtchk.AutoPostBack = true;
+            FarPoint.Web.Spread.CheckBoxCellType chkcell = new FarPoint.Web.Spread.CheckBoxCellType();
+            chkcell.AutoPostBack = true;
             btncell.ButtonType = FarPoint.Web.Spread.ButtonType.PushButton;
             btncell.Text = "A";
 
@@ -186,7 +186,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             Fpvehicle.Sheets[0].Columns[5].CellType = doub;
             Fpvehicle.Sheets[0].Columns[6].CellType = txt;
             Fpvehicle.Sheets[0].Columns[7].CellType = txt;
-            Fpvehicle.Sheets[0].Columns[8].CellType = txtchk;
+            Fpvehicle.Sheets[0].Columns[8].CellType = chkcell;
             Fpvehicle.Sheets[0].Columns[10].CellType = txt;
             Fpvehicle.Sheets[0].Columns[11].CellType = txt;
 
@@ -387,8 +387,8 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
                             Fpvehicle.Sheets[0].Rows[Fpvehicle.Sheets[0].RowCount - 1].Font.Bold = true;
 
                             FarPoint.Web.Spread.ButtonCellType btncell = new FarPoint.Web.Spread.ButtonCellType();
-                            FarPoint.Web.Spread.CheckBoxCellType txtchk = new FarPoint.Web.Spread.CheckBoxCellType();
-                            txtchk.AutoPostBack = true;
+                            FarPoint.Web.Spread.CheckBoxCellType chkcell = new FarPoint.Web.Spread.CheckBoxCellType();
+                            chkcell.AutoPostBack = true;
                             btncell.ButtonType = FarPoint.Web.Spread.ButtonType.PushButton;
                             btncell.Text = "A";
                             FarPoint.Web.Spread.DoubleCellType doub = new FarPoint.Web.Spread.DoubleCellType(2, 99999999999999999);
@@ -401,7 +401,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
                             Fpvehicle.Sheets[0].Columns[5].CellType = doub;
                             Fpvehicle.Sheets[0].Columns[6].CellType = txtcell;
                             Fpvehicle.Sheets[0].Columns[7].CellType = txtcell;
-                            Fpvehicle.Sheets[0].Columns[8].CellType = txtchk;
+                            Fpvehicle.Sheets[0].Columns[8].CellType = chkcell;
                             Fpvehicle.Sheets[0].Columns[10].CellType = txtcell;
                             Fpvehicle.Sheets[0].Columns[11].CellType = txtcell;
                             Fpvehicle.Sheets[0].Columns[16].Visible = false;
@@ -821,8 +821,8 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             Fpvehicle.Sheets[0].DefaultStyle = style;
             FarPoint.Web.Spread.TextCellType txt = new FarPoint.Web.Spread.TextCellType();
             FarPoint.Web.Spread.ButtonCellType btncell = new FarPoint.Web.Spread.ButtonCellType();
-            FarPoint.Web.Spread.CheckBoxCellType txtchk = new FarPoint.Web.Spread.CheckBoxCellType();
-            txtchk.AutoPostBack = true;
+            FarPoint.Web.Spread.CheckBoxCellType chkcell = new FarPoint.Web.Spread.CheckBoxCellType();
+            chkcell.AutoPostBack = true;
             btncell.ButtonType = FarPoint.Web.Spread.ButtonType.PushButton;
             btncell.Text = "A";
             // This local cell type allows only digits and new line. It shadows the field, which
@@ -873,7 +873,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             Fpvehicle.Sheets[0].Columns[5].CellType = txt;
             Fpvehicle.Sheets[0].Columns[6].CellType = txt;
             Fpvehicle.Sheets[0].Columns[7].CellType = txt;
-            Fpvehicle.Sheets[0].Columns[8].CellType = txtchk;
+            Fpvehicle.Sheets[0].Columns[8].CellType = chkcell;
             Fpvehicle.Sheets[0].Columns[10].CellType = txt;
             Fpvehicle.Sheets[0].Columns[11].CellType = txt;
             Fpvehicle.Sheets[0].FrozenRowCount = 1;
