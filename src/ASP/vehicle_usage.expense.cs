@@ -169,11 +169,8 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
 
             FarPoint.Web.Spread.TextCellType txt = new FarPoint.Web.Spread.TextCellType();
             FarPoint.Web.Spread.TextCellType txtcell = new FarPoint.Web.Spread.TextCellType();
-            FarPoint.Web.Spread.ButtonCellType btncell = new FarPoint.Web.Spread.ButtonCellType();
             FarPoint.Web.Spread.CheckBoxCellType chkcell = new FarPoint.Web.Spread.CheckBoxCellType();
             chkcell.AutoPostBack = true;
-            btncell.ButtonType = FarPoint.Web.Spread.ButtonType.PushButton;
-            btncell.Text = "A";
 
             // Two decimal places, upper bound 999999999999999999, for the cost column.
             FarPoint.Web.Spread.DoubleCellType doub = new FarPoint.Web.Spread.DoubleCellType(2, 999999999999999999);
@@ -371,26 +368,17 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
                             {
                                 Fpvehicle.Sheets[0].Cells[count, 7].Text = "Bank";
                             }
-                            FarPoint.Web.Spread.StyleInfo txtstyle = new FarPoint.Web.Spread.StyleInfo();
-                            txtstyle.Font.Bold = false;
-                            txtstyle.HorizontalAlign = FarPoint.Web.Spread.HorizontalAlign.Right;
-                            txtstyle.BackColor = Color.FromName("#FFFFFF");
-                            txtstyle.ForeColor = System.Drawing.Color.Black;
                             // The "Total" row is the one below the data row (row_adv). The data
                             // row keeps its remarks and takes the entry's cost in column 5.
                             Fpvehicle.Sheets[0].Cells[Fpvehicle.Sheets[0].RowCount - 1, 0].Text = "Total";
                             Fpvehicle.Sheets[0].Cells[Fpvehicle.Sheets[0].RowCount - 1, 0].HorizontalAlign = HorizontalAlign.Right;
-                            txtstyle.BackColor = Color.FromName("#E8F7FE");
                             Fpvehicle.Sheets[0].Cells[Fpvehicle.Sheets[0].RowCount - 1, 0].Tag = "TOT";
                             Fpvehicle.Sheets[0].Rows[Fpvehicle.Sheets[0].RowCount - 1].Locked = true;
                             Fpvehicle.Sheets[0].Cells[Fpvehicle.Sheets[0].RowCount - 2, 5].Text = Txttotalamount.Text;
                             Fpvehicle.Sheets[0].Rows[Fpvehicle.Sheets[0].RowCount - 1].Font.Bold = true;
 
-                            FarPoint.Web.Spread.ButtonCellType btncell = new FarPoint.Web.Spread.ButtonCellType();
                             FarPoint.Web.Spread.CheckBoxCellType chkcell = new FarPoint.Web.Spread.CheckBoxCellType();
                             chkcell.AutoPostBack = true;
-                            btncell.ButtonType = FarPoint.Web.Spread.ButtonType.PushButton;
-                            btncell.Text = "A";
                             FarPoint.Web.Spread.DoubleCellType doub = new FarPoint.Web.Spread.DoubleCellType(2, 99999999999999999);
                             FarPoint.Web.Spread.IntegerCellType intcell = new FarPoint.Web.Spread.IntegerCellType(0, 99999999999999);
                             Fpvehicle.Sheets[0].Columns[0].CellType = txtcell;
@@ -802,8 +790,6 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             {
                 bankdetails();
             }
-            FarPoint.Web.Spread.TextCellType txtcell = new FarPoint.Web.Spread.TextCellType();
-
             FarPoint.Web.Spread.StyleInfo stylehead = new FarPoint.Web.Spread.StyleInfo();
             stylehead.Font.Bold = true;
             stylehead.Font.Name = "Book Antiqua";
@@ -820,14 +806,8 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             style.ForeColor = System.Drawing.Color.Black;
             Fpvehicle.Sheets[0].DefaultStyle = style;
             FarPoint.Web.Spread.TextCellType txt = new FarPoint.Web.Spread.TextCellType();
-            FarPoint.Web.Spread.ButtonCellType btncell = new FarPoint.Web.Spread.ButtonCellType();
             FarPoint.Web.Spread.CheckBoxCellType chkcell = new FarPoint.Web.Spread.CheckBoxCellType();
             chkcell.AutoPostBack = true;
-            btncell.ButtonType = FarPoint.Web.Spread.ButtonType.PushButton;
-            btncell.Text = "A";
-            // This local cell type allows only digits and new line. It shadows the field, which
-            // keeps its own filter.
-            txtcell.FilterChars = "0123456789"+System.Environment.NewLine;
             Fpvehicle.Visible = true;
             Fpvehicle.Sheets[0].ColumnCount = 12;
             Fpvehicle.Sheets[0].RowCount = 1;
