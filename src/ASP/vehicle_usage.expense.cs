@@ -884,8 +884,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             double taxamount = 0;
             double finaltot = 0;
             double amount = 0;
-            string role = "";
-            double opkm, clkm;
+            string rollno = "";
 
             if (ddlvehicelno.SelectedItem.Text.Trim() != "")
             {
@@ -912,11 +911,11 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             // Bill format "1" takes the school roll number and any other value the college one.
             if (ddlbillformat.SelectedItem.Value == "1")
             {
-                role = transportcommon.SchoolRollNo(Convert.ToString(ddlschoolname.SelectedItem.Value));
+                rollno = transportcommon.SchoolRollNo(Convert.ToString(ddlschoolname.SelectedItem.Value));
             }
             else
             {
-                role = transportcommon.collegeRollNo(Convert.ToString(ddlschoolname.SelectedItem.Value));
+                rollno = transportcommon.collegeRollNo(Convert.ToString(ddlschoolname.SelectedItem.Value));
             }
 
             for (int i = 0; i < Fpvehicle.Sheets[0].Rows.Count; i++)
@@ -929,13 +928,13 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
                 double.TryParse(Convert.ToString(Fpvehicle.Sheets[0].Cells[i, 5].Text), out amount);
                 // Column 8 feeds both @BillerBank and @IFsCode. Columns 9 to 11 give bank name,
                 // bank id and branch.
-                SqlParameter[] para = { new SqlParameter("@CompCode", txtcompanyname.Text), new SqlParameter("@OldVehId", VehId), new SqlParameter("@NewVehId", ddlvehicelno.SelectedValue), new SqlParameter("@UMarkList", ddlbillformat.SelectedItem.Text), new SqlParameter("@UMarkListId", ddlbillformat.SelectedValue), new SqlParameter("@UDate", tran.Transaction_SerDate(Txtbilldate.Text)), new SqlParameter("@ModeName", Fpvehicle.Sheets[0].Cells[i, 7].Text), new SqlParameter("@ModeId", Fpvehicle.Sheets[0].Cells[i, 6].Text), new SqlParameter("@UBillNo", Txtbillno.Text), new SqlParameter("@USecName", ddlschoolname.SelectedItem.Text), new SqlParameter("@USecId", ddlschoolname.SelectedValue), new SqlParameter("@Purpose", Fpvehicle.Sheets[0].Cells[i, 2].Text), new SqlParameter("@Description", Fpvehicle.Sheets[0].Cells[i, 1].Text), new SqlParameter("@openingkm", Fpvehicle.Sheets[0].Cells[i, 3].Text), new SqlParameter("@closingkm", Fpvehicle.Sheets[0].Cells[i, 4].Text), new SqlParameter("@amount", amount), new SqlParameter("@totamount", totalamount), new SqlParameter("@taxamt", taxamount), new SqlParameter("@finaltotamt", finaltot), new SqlParameter("@Remarks", Fpvehicle.Sheets[0].Cells[i, 0].Text), new SqlParameter("@CompType", CompTypeCode), new SqlParameter("@CreatedUser", Session["UserCode"]), new SqlParameter("@rollno", role), new SqlParameter("@BillerBank", Fpvehicle.Sheets[0].Cells[i, 8].Text), new SqlParameter("@IFsCode", Fpvehicle.Sheets[0].Cells[i, 8].Text), new SqlParameter("@BankName", Fpvehicle.Sheets[0].Cells[i, 9].Text), new SqlParameter("@BankId", Fpvehicle.Sheets[0].Cells[i, 10].Text), new SqlParameter("@Branch", Fpvehicle.Sheets[0].Cells[i, 11].Text) };
+                SqlParameter[] para = { new SqlParameter("@CompCode", txtcompanyname.Text), new SqlParameter("@OldVehId", VehId), new SqlParameter("@NewVehId", ddlvehicelno.SelectedValue), new SqlParameter("@UMarkList", ddlbillformat.SelectedItem.Text), new SqlParameter("@UMarkListId", ddlbillformat.SelectedValue), new SqlParameter("@UDate", tran.Transaction_SerDate(Txtbilldate.Text)), new SqlParameter("@ModeName", Fpvehicle.Sheets[0].Cells[i, 7].Text), new SqlParameter("@ModeId", Fpvehicle.Sheets[0].Cells[i, 6].Text), new SqlParameter("@UBillNo", Txtbillno.Text), new SqlParameter("@USecName", ddlschoolname.SelectedItem.Text), new SqlParameter("@USecId", ddlschoolname.SelectedValue), new SqlParameter("@Purpose", Fpvehicle.Sheets[0].Cells[i, 2].Text), new SqlParameter("@Description", Fpvehicle.Sheets[0].Cells[i, 1].Text), new SqlParameter("@openingkm", Fpvehicle.Sheets[0].Cells[i, 3].Text), new SqlParameter("@closingkm", Fpvehicle.Sheets[0].Cells[i, 4].Text), new SqlParameter("@amount", amount), new SqlParameter("@totamount", totalamount), new SqlParameter("@taxamt", taxamount), new SqlParameter("@finaltotamt", finaltot), new SqlParameter("@Remarks", Fpvehicle.Sheets[0].Cells[i, 0].Text), new SqlParameter("@CompType", CompTypeCode), new SqlParameter("@CreatedUser", Session["UserCode"]), new SqlParameter("@rollno", rollno), new SqlParameter("@BillerBank", Fpvehicle.Sheets[0].Cells[i, 8].Text), new SqlParameter("@IFsCode", Fpvehicle.Sheets[0].Cells[i, 8].Text), new SqlParameter("@BankName", Fpvehicle.Sheets[0].Cells[i, 9].Text), new SqlParameter("@BankId", Fpvehicle.Sheets[0].Cells[i, 10].Text), new SqlParameter("@Branch", Fpvehicle.Sheets[0].Cells[i, 11].Text) };
 
-                int ins = transportcommon.IUD_SP_VehicleUsageBill(para);
+                transportcommon.IUD_SP_VehicleUsageBill(para);
                 // The closing km is updated once per data row, so the last one's value is the one
                 // left stored.
                 SqlParameter[] para2 = { new SqlParameter("@VehId", VehId), new SqlParameter("@qs_lastclosingkm", Fpvehicle.Sheets[0].Cells[i, 4].Text) };
-                int inst = transportcommon.IUD_SP_UpdateClosingKM(para2);
+                transportcommon.IUD_SP_UpdateClosingKM(para2);
             }
             // The success message and the form reset run only when no row threw an exception;
             // otherwise the error is shown and the sheet stays as it is.
