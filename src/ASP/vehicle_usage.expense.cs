@@ -50,8 +50,8 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
         try
         {
             int rowcount = Fpvehicle.Sheets[0].Rows.Count;
-            int click = Convert.ToInt32(e.SheetView.ActiveRow.ToString());
-            if (rowcount - 1 == click)
+            int clickedrow = Convert.ToInt32(e.SheetView.ActiveRow.ToString());
+            if (rowcount - 1 == clickedrow)
             {
                 panelupdate.Visible = false;
             }
@@ -1063,16 +1063,16 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             {
                 // With no bank row, staff user types 1 and 2 get the alert panel and everyone else
                 // the update panel. A session without a staff code counts as type 0.
-                int btnvisiblestatus = 0;
+                int usertype = 0;
                 if (Convert.ToInt32(Session["Staff_Code"]) != 0)
                 {
-                    btnvisiblestatus = d2.update_method_wo_parameter("select usertype from staffmaster where staff_code='" + Convert.ToString(Session["Staff_Code"]).Replace("'", "''") + "'", "Text");
+                    usertype = d2.update_method_wo_parameter("select usertype from staffmaster where staff_code='" + Convert.ToString(Session["Staff_Code"]).Replace("'", "''") + "'", "Text");
                 }
                 else
                 {
-                    btnvisiblestatus = 0;
+                    usertype = 0;
                 }
-                if (btnvisiblestatus == 1 || btnvisiblestatus == 2)
+                if (usertype == 1 || usertype == 2)
                 {
                     panelupdate.Visible = false;
                     panelalert.Visible = true;
@@ -1144,8 +1144,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             txtbankbranch.Text = "";
             btnsub.Visible = false;
             Btnadd.Visible = true;
-            string date = d2.GetFunction("select current_date");
-            Txtbilldate.Text = date;
+            Txtbilldate.Text = d2.GetFunction("select current_date");
         }
         catch (Exception ex)
         {
