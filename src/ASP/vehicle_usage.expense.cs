@@ -114,9 +114,9 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
 
     /// <summary>
     /// Sums column 5 (Total Cost) over every sheet row, working in hundredths so the running total
-    /// is rounded to whole cents at each step. Example: 12.345 and 0.10 give 1234.5 + 10 = 1244.5,
-    /// Math.Round takes it to the even 1244, and the box shows 12.44. A non-numeric cell counts as
-    /// 0.
+    /// is rounded to whole cents at each step. Example: 12.345 gives 1234.5, which Math.Round takes
+    /// to the even 1234; 0.10 then gives 1234 + 10 = 1244, and the box shows 12.44. A non-numeric
+    /// cell counts as 0.
     /// </summary>
     public void calculatetotal()
     {
@@ -476,8 +476,8 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
 
     }
     /// <summary>
-    /// Reads the column two places before the last header cell and adds it up row by row into a
-    /// string. When there is exactly one row, that row's value is shown as the total.
+    /// Adds up the second-to-last column row by row, keeping the sum as a string. When there is
+    /// exactly one row, that row's value is shown as the total.
     /// </summary>
     public void calculateamount()
     {
@@ -492,25 +492,24 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             int col = Convert.ToInt32(Fpvehicle.Sheets[0].ColumnHeader.Cells.Count.ToString());
             int rowcount = Fpvehicle.Sheets[0].RowCount;
             string strtotalamount = "0";
-            Double dimension;
-            dimension = 0;
+            Double runningtotal;
+            runningtotal = 0;
 
             if (rowcount > 0)
             {
 
                 for (int i = 0; i <= rowcount - 1; i++)
                 {
-                    string n = Convert.ToString(Fpvehicle.Sheets[0].Cells[i, col - 2].Text);
-                    Double.TryParse(n, out dimension);
-                    dimension = dimension + Convert.ToDouble(strtotalamount);
-                    strtotalamount = dimension.ToString();
-                    string text11 = Convert.ToString(i + 1);
-                    if (text11 == Fpvehicle.Sheets[0].RowCount.ToString())
+                    Double.TryParse(Convert.ToString(Fpvehicle.Sheets[0].Cells[i, col - 2].Text), out runningtotal);
+                    runningtotal = runningtotal + Convert.ToDouble(strtotalamount);
+                    strtotalamount = runningtotal.ToString();
+                    string rowno = Convert.ToString(i + 1);
+                    if (rowno == Fpvehicle.Sheets[0].RowCount.ToString())
                     {
                         if (rowcount == 1)
                         {
-                            string text1 = Convert.ToString(Fpvehicle.Sheets[0].Cells[0, col - 2].Text);
-                            Txttotalamount.Text = text1.ToString();
+                            string firstcell = Convert.ToString(Fpvehicle.Sheets[0].Cells[0, col - 2].Text);
+                            Txttotalamount.Text = firstcell.ToString();
                         }
                     }
                 }
@@ -519,21 +518,20 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             {
                 col = Convert.ToInt32(Fpvehicle.Sheets[0].ColumnHeader.Cells.Count.ToString());
                 rowcount = Fpvehicle.Sheets[0].RowCount;
-                dimension = 0;
+                runningtotal = 0;
                 if (rowcount > 0)
                 {
                     for (int i = 1; i <= rowcount - 1; i++)
                     {
-                        string n = Convert.ToString(Fpvehicle.Sheets[0].Cells[i, col - 2].Text);
-                        Double.TryParse(n, out dimension);
-                        dimension = dimension + Convert.ToDouble(strtotalamount);
-                        string text11 = Convert.ToString(i + 1);
-                        if (text11 == Fpvehicle.Sheets[0].RowCount.ToString())
+                        Double.TryParse(Convert.ToString(Fpvehicle.Sheets[0].Cells[i, col - 2].Text), out runningtotal);
+                        runningtotal = runningtotal + Convert.ToDouble(strtotalamount);
+                        string rowno = Convert.ToString(i + 1);
+                        if (rowno == Fpvehicle.Sheets[0].RowCount.ToString())
                         {
                             if (rowcount == 0)
                             {
-                                string text1 = Convert.ToString(Fpvehicle.Sheets[0].Cells[0, col - 2].Text);
-                                Txttotalamount.Text = text1.ToString();
+                                string firstcell = Convert.ToString(Fpvehicle.Sheets[0].Cells[0, col - 2].Text);
+                                Txttotalamount.Text = firstcell.ToString();
                             }
                         }
                     }
