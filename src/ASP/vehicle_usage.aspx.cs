@@ -23,7 +23,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
     DatabaseLL dblLoad = new DatabaseLL();
 
     //Other
-    string ss;
+    string serialcode;
     string itemcode;
     FarPoint.Web.Spread.TextCellType txt = new FarPoint.Web.Spread.TextCellType();
     DataView dv = new DataView();
@@ -271,36 +271,36 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
                     Fpvehicle.Sheets[0].AutoPostBack = true;
 
                     DataView dv = new DataView();
-                    double v = 0;
-                    double a = 0;
+                    double rate = 0;
+                    double totalamount = 0;
                     double maintenanceexpense;
                     DataView dv2 = new DataView();
                     // The rate is matched on today's date as dd-MM-yyyy text. Rows stored in any
                     // other text form will not match.
-                    string fuelconsumed = "select itemcode,convert(money,Rate) as rate from creditcardrates_transaction where itemcode='" + Fpvehicle.Sheets[0].Cells[0, 9].Text.ToString().Replace("'", "''") + "' and recorddate='" + System.DateTime.Now.ToString("dd-MM-yyyy") + "' and companycode = '" + Session["Com_Code"].ToString() + "'";
-                    SQLValues objSQLvalues = new SQLValues(CommandType.Text, fuelconsumed);
+                    string fuelqry = "select itemcode,convert(money,Rate) as rate from creditcardrates_transaction where itemcode='" + Fpvehicle.Sheets[0].Cells[0, 9].Text.ToString().Replace("'", "''") + "' and recorddate='" + System.DateTime.Now.ToString("dd-MM-yyyy") + "' and companycode = '" + Session["Com_Code"].ToString() + "'";
+                    SQLValues objSQLvalues = new SQLValues(CommandType.Text, fuelqry);
                     dv2 = objSQLvalues.GetRecord("creditcardrates_transaction");
                     if (dv2.Table != null)
                     {
-                        v = dbo.getdouble(dv2.Table.Rows[0]["rate"].ToString());
+                        rate = dbo.getdouble(dv2.Table.Rows[0]["rate"].ToString());
                     }
 
                     // The BETWEEN uses the same start and end date, so the sums cover today only.
                     // Each fuel line adds rate × 0.08 × the quantity after discount. For example,
                     // rate 2, quantity 10 and discount 10% give 2 × 0.08 × 9 = 1.44.
-                    fuelconsumed = "Select sum((convert(money,b.Rate)*0.08*(convert(money,a.quantity)-convert(money,a.quantity)*convert(money,a.discountpercent)/100))) as vats,sum((a.incltotalamount+a.vatamount)) as totalamount1 from creditcardbill_transaction a , creditcardrates_transaction b where a.itemcode='" + Fpvehicle.Sheets[0].Cells[0, 9].Text.ToString().Replace("'", "''") + "' and convert(datetime,a.recorddate,103) between convert(datetime,'" + System.DateTime.Now.ToString("dd-MM-yyyy") + "',103) and convert(datetime,'" + System.DateTime.Now.ToString("dd-MM-yyyy") + "',103) and a.itemcode = b.itemcode and convert(datetime,a.recorddate,103)=convert(datetime,b.recorddate,103) and a.companycode = b.companycode and a.companycode = '" + Session["Com_Code"].ToString() + "' and a.locationcode = '" + Session["Loc_Code"].ToString() + "'";
+                    fuelqry = "Select sum((convert(money,b.Rate)*0.08*(convert(money,a.quantity)-convert(money,a.quantity)*convert(money,a.discountpercent)/100))) as vats,sum((a.incltotalamount+a.vatamount)) as totalamount1 from creditcardbill_transaction a , creditcardrates_transaction b where a.itemcode='" + Fpvehicle.Sheets[0].Cells[0, 9].Text.ToString().Replace("'", "''") + "' and convert(datetime,a.recorddate,103) between convert(datetime,'" + System.DateTime.Now.ToString("dd-MM-yyyy") + "',103) and convert(datetime,'" + System.DateTime.Now.ToString("dd-MM-yyyy") + "',103) and a.itemcode = b.itemcode and convert(datetime,a.recorddate,103)=convert(datetime,b.recorddate,103) and a.companycode = b.companycode and a.companycode = '" + Session["Com_Code"].ToString() + "' and a.locationcode = '" + Session["Loc_Code"].ToString() + "'";
 
-                    SQLValues objSQLvalues1 = new SQLValues(CommandType.Text, fuelconsumed);
+                    SQLValues objSQLvalues1 = new SQLValues(CommandType.Text, fuelqry);
                     dv = objSQLvalues1.GetRecord("creditcardbill_transaction");
 
                     if (dv.Table != null)
                     {
-                        a = dbo.getdouble(dv.Table.Rows[0]["totalamount1"].ToString());
+                        totalamount = dbo.getdouble(dv.Table.Rows[0]["totalamount1"].ToString());
                     }
                     // This is the day's total bill amount times today's rate. For example, 200 ×
                     // 1.5 = 300. If either query returns no table, its factor stays 0 and so does
                     // the product.
-                    maintenanceexpense = a * v;
+                    maintenanceexpense = totalamount * rate;
                     Fpvehicle.Sheets[0].Cells[0, 25].Text = maintenanceexpense.ToString();
                 }
                 // Column 24 takes the amount and column 25 the VAT, and the total button adds
@@ -671,13 +671,13 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
         // The serial is read inside the same transaction, after the delete, so a deleted row's
         // serial can be handed out again.
         Q1 = "select max(convert(numeric,isnull(serialcode,0))) + 1 as maxcode from Vehicleusage_Transaction where companycode = '" + Session["Com_Code"].ToString() + "'";
-        ss = dbo.GetMaxnumber(Q1, VehicleUsageCon, trans);
+        serialcode = dbo.GetMaxnumber(Q1, VehicleUsageCon, trans);
         string Q2;
         // Parameters are bound by name, but values go into the columns by position. Any change to
         // the column list must be matched in the VALUES list in the same position.
         Q2 = "Insert into Vehicleusage_Transaction (serialcode,vehicleid,vehiclenumber,recorddate,staffid,openingkm,closingkm,travellingkm,companyname,billno,billdate,billtype,itemcode,unitname,vatpercent,vatamount,incltotalamount,totalamount,purpose,remarks,registeredby,registereddate,transactioncode,companycode,finyear,locationcode) values (@serialcode,@vehicleid,@vehiclenumber,@recorddate,@staffid,@openingkm,@closingkm,@travellingkm,@companyname,@billno,@billdate,@billtype,@itemcode,@description,'','',@amount,@vat,@purpose,@remarks,@staffid,@registereddate,@transactioncode,@companycode,@finyear,@locationcode)";
         cmd = new SqlCommand(Q2, VehicleUsageCon, trans);
-        cmd.Parameters.AddWithValue("@serialcode", ss);
+        cmd.Parameters.AddWithValue("@serialcode", serialcode);
         cmd.Parameters.AddWithValue("@vehicleid", Ddlvehicleid.SelectedValue.ToString());
         cmd.Parameters.AddWithValue("@vehiclenumber", ddlregno.SelectedValue.ToString());
         // The parsed date is stored as month-first text. Both dates are converted this way, so
