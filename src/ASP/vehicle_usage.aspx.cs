@@ -723,20 +723,20 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
     /// <param name="e"></param>
     protected void btntotalamount_Click(object sender, System.EventArgs e)
     {
-        double tot = 0;
-        double tott = 0;
-        double totall = 0;
-        int timecntt = 1;
+        double amount = 0;
+        double vat = 0;
+        double total = 0;
+        int rowno = 1;
         // The loop counter is 1-based and reads row counter − 1, covering every row once. For
         // example, rows with 100 + 12.5 and 50 + 6 give 168.50. An empty sheet gives 0.00.
-        while(timecntt < (Fpvehicle.Sheets[0].Rows.Count + 1))
+        while(rowno < (Fpvehicle.Sheets[0].Rows.Count + 1))
         {
-            tot = dbo.getdouble(Fpvehicle.Sheets[0].Cells[timecntt - 1, 24].Text);
-            tott = dbo.getdouble(Fpvehicle.Sheets[0].Cells[timecntt - 1, 25].Text);
-            totall = totall + (tot + tott);
-            timecntt = timecntt + 1;
+            amount = dbo.getdouble(Fpvehicle.Sheets[0].Cells[rowno - 1, 24].Text);
+            vat = dbo.getdouble(Fpvehicle.Sheets[0].Cells[rowno - 1, 25].Text);
+            total = total + (amount + vat);
+            rowno = rowno + 1;
         }
-        Txttotalamount.Text = totall.ToString("0.00");
+        Txttotalamount.Text = total.ToString("0.00");
     }
 
     /// <summary>
