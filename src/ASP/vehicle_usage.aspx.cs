@@ -765,33 +765,33 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
     {
         // Only the listed cells are cleared. Row count, row numbers in column 0 and columns 1, 3
         // to 5, 7 to 9 and 11 are kept.
-        int def = 1;
-        while(def < (Fpvehicle.Sheets[0].Rows.Count + 1))
+        int rowno = 1;
+        while(rowno < (Fpvehicle.Sheets[0].Rows.Count + 1))
         {
-            Fpvehicle.Sheets[0].Cells[def - 1, 2].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 6].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 10].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 12].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 13].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 14].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 15].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 16].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 17].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 18].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 19].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 20].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 21].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 22].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 23].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 24].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 25].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 26].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 27].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 28].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 28].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 29].Text = "";
-            Fpvehicle.Sheets[0].Cells[def - 1, 30].Text = "";
-            def = def + 1;
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 2].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 6].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 10].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 12].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 13].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 14].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 15].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 16].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 17].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 18].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 19].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 20].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 21].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 22].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 23].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 24].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 25].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 26].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 27].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 28].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 28].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 29].Text = "";
+            Fpvehicle.Sheets[0].Cells[rowno - 1, 30].Text = "";
+            rowno = rowno + 1;
         }
     }
 
