@@ -17,7 +17,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
 {
 
     /// <summary>
-    /// Holds the index of the last sheet row after an add, and RowCount - 5 after a remove.
+    /// Holds the index of the Total row after an add, and RowCount - 5 after a remove.
     /// </summary>
     long row_adv;
     FarPoint.Web.Spread.TextCellType txtcell = new FarPoint.Web.Spread.TextCellType();
@@ -368,7 +368,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
                             {
                                 Fpvehicle.Sheets[0].Cells[count, 7].Text = "Bank";
                             }
-                            // The "Total" row is the one below the data row (row_adv). The data
+                            // The "Total" row (row_adv) is the one below the data row. The data
                             // row keeps its remarks and takes the entry's cost in column 5.
                             Fpvehicle.Sheets[0].Cells[Fpvehicle.Sheets[0].RowCount - 1, 0].Text = "Total";
                             Fpvehicle.Sheets[0].Cells[Fpvehicle.Sheets[0].RowCount - 1, 0].HorizontalAlign = HorizontalAlign.Right;
