@@ -17,7 +17,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
 {
 
     /// <summary>
-    /// Holds the index of the last sheet row after an add, and RowCount - 5 after a remove.
+    /// Holds the index of the Total row after an add, and RowCount - 5 after a remove.
     /// </summary>
     long row_adv;
     FarPoint.Web.Spread.TextCellType txtcell = new FarPoint.Web.Spread.TextCellType();
@@ -50,8 +50,8 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
         try
         {
             int rowcount = Fpvehicle.Sheets[0].Rows.Count;
-            int click = Convert.ToInt32(e.SheetView.ActiveRow.ToString());
-            if (rowcount - 1 == click)
+            int clickedrow = Convert.ToInt32(e.SheetView.ActiveRow.ToString());
+            if (rowcount - 1 == clickedrow)
             {
                 panelupdate.Visible = false;
             }
@@ -114,9 +114,9 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
 
     /// <summary>
     /// Sums column 5 (Total Cost) over every sheet row, working in hundredths so the running total
-    /// is rounded to whole cents at each step. Example: 12.345 and 0.10 give 1234.5 + 10 = 1244.5,
-    /// Math.Round takes it to the even 1244, and the box shows 12.44. A non-numeric cell counts as
-    /// 0.
+    /// is rounded to whole cents at each step. Example: 12.345 gives 1234.5, which Math.Round takes
+    /// to the even 1234; 0.10 then gives 1234 + 10 = 1244, and the box shows 12.44. A non-numeric
+    /// cell counts as 0.
     /// </summary>
     public void calculatetotal()
     {
@@ -169,11 +169,8 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
 
             FarPoint.Web.Spread.TextCellType txt = new FarPoint.Web.Spread.TextCellType();
             FarPoint.Web.Spread.TextCellType txtcell = new FarPoint.Web.Spread.TextCellType();
-            FarPoint.Web.Spread.ButtonCellType btncell = new FarPoint.Web.Spread.ButtonCellType();
-            FarPoint.Web.Spread.CheckBoxCellType txtchk = new FarPoint.Web.Spread.CheckBoxCellType();
-            txtchk.AutoPostBack = true;
-            btncell.ButtonType = FarPoint.Web.Spread.ButtonType.PushButton;
-            btncell.Text = "A";
+            FarPoint.Web.Spread.CheckBoxCellType chkcell = new FarPoint.Web.Spread.CheckBoxCellType();
+            chkcell.AutoPostBack = true;
 
             // Two decimal places, upper bound 999999999999999999, for the cost column.
             FarPoint.Web.Spread.DoubleCellType doub = new FarPoint.Web.Spread.DoubleCellType(2, 999999999999999999);
@@ -186,7 +183,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             Fpvehicle.Sheets[0].Columns[5].CellType = doub;
             Fpvehicle.Sheets[0].Columns[6].CellType = txt;
             Fpvehicle.Sheets[0].Columns[7].CellType = txt;
-            Fpvehicle.Sheets[0].Columns[8].CellType = txtchk;
+            Fpvehicle.Sheets[0].Columns[8].CellType = chkcell;
             Fpvehicle.Sheets[0].Columns[10].CellType = txt;
             Fpvehicle.Sheets[0].Columns[11].CellType = txt;
 
@@ -266,24 +263,24 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
         try
         {
             double vat = 0;
-            double amonut1 = 0;
+            double amount = 0;
             txtamount.BackColor = ColorTranslator.FromHtml("#FFFFFF");
             if (Txtvat.Text != "")
                 double.TryParse(Convert.ToString(Txtvat.Text), out vat);
             if (txtamount.Text != "")
-                double.TryParse(Convert.ToString(txtamount.Text), out amonut1);
+                double.TryParse(Convert.ToString(txtamount.Text), out amount);
             if (vat != 0)
             {
-                double totl = amonut1 * vat;
-                totl = totl / 100;
-                totl = amonut1 + totl;
-                Txttotalamount.Text = Convert.ToString(totl);
-                Txtfinalvat.Text = Convert.ToString(totl);
+                double total = amount * vat;
+                total = total / 100;
+                total = amount + total;
+                Txttotalamount.Text = Convert.ToString(total);
+                Txtfinalvat.Text = Convert.ToString(total);
             }
             else
             {
-                Txttotalamount.Text = Convert.ToString(amonut1);
-                Txtfinalvat.Text = Convert.ToString(amonut1);
+                Txttotalamount.Text = Convert.ToString(amount);
+                Txtfinalvat.Text = Convert.ToString(amount);
             }
         }
         catch (Exception ex)
@@ -299,14 +296,13 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
     /// </summary>
     protected void Txtbilldate_TextChanged(object sender, EventArgs e)
     {
-        DateTime todate = new DateTime();
-        string aa2 = Txtbilldate.Text;
-        string[] dsplit1 = aa2.Split(new Char[] { '/' });
+        DateTime billdate = new DateTime();
+        string[] dateparts = Txtbilldate.Text.Split(new Char[] { '/' });
         // GetUpperBound(0) == 2 means exactly three parts: day, month and year.
-        if (dsplit1.GetUpperBound(0) == 2)
+        if (dateparts.GetUpperBound(0) == 2)
         {
-            string datea = Convert.ToString(dsplit1[1]) + '/' + Convert.ToString(dsplit1[0]) + '/' + Convert.ToString(dsplit1[2]);
-            DateTime.TryParse(datea, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out todate);
+            string monthfirstdate = Convert.ToString(dateparts[1]) + '/' + Convert.ToString(dateparts[0]) + '/' + Convert.ToString(dateparts[2]);
+            DateTime.TryParse(monthfirstdate, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out billdate);
         }
 
     }
@@ -372,26 +368,17 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
                             {
                                 Fpvehicle.Sheets[0].Cells[count, 7].Text = "Bank";
                             }
-                            FarPoint.Web.Spread.StyleInfo txtstyle = new FarPoint.Web.Spread.StyleInfo();
-                            txtstyle.Font.Bold = false;
-                            txtstyle.HorizontalAlign = FarPoint.Web.Spread.HorizontalAlign.Right;
-                            txtstyle.BackColor = Color.FromName("#FFFFFF");
-                            txtstyle.ForeColor = System.Drawing.Color.Black;
-                            // The "Total" row is the one below the data row (row_adv). The data
+                            // The "Total" row (row_adv) is the one below the data row. The data
                             // row keeps its remarks and takes the entry's cost in column 5.
                             Fpvehicle.Sheets[0].Cells[Fpvehicle.Sheets[0].RowCount - 1, 0].Text = "Total";
                             Fpvehicle.Sheets[0].Cells[Fpvehicle.Sheets[0].RowCount - 1, 0].HorizontalAlign = HorizontalAlign.Right;
-                            txtstyle.BackColor = Color.FromName("#E8F7FE");
                             Fpvehicle.Sheets[0].Cells[Fpvehicle.Sheets[0].RowCount - 1, 0].Tag = "TOT";
                             Fpvehicle.Sheets[0].Rows[Fpvehicle.Sheets[0].RowCount - 1].Locked = true;
                             Fpvehicle.Sheets[0].Cells[Fpvehicle.Sheets[0].RowCount - 2, 5].Text = Txttotalamount.Text;
                             Fpvehicle.Sheets[0].Rows[Fpvehicle.Sheets[0].RowCount - 1].Font.Bold = true;
 
-                            FarPoint.Web.Spread.ButtonCellType btncell = new FarPoint.Web.Spread.ButtonCellType();
-                            FarPoint.Web.Spread.CheckBoxCellType txtchk = new FarPoint.Web.Spread.CheckBoxCellType();
-                            txtchk.AutoPostBack = true;
-                            btncell.ButtonType = FarPoint.Web.Spread.ButtonType.PushButton;
-                            btncell.Text = "A";
+                            FarPoint.Web.Spread.CheckBoxCellType chkcell = new FarPoint.Web.Spread.CheckBoxCellType();
+                            chkcell.AutoPostBack = true;
                             FarPoint.Web.Spread.DoubleCellType doub = new FarPoint.Web.Spread.DoubleCellType(2, 99999999999999999);
                             FarPoint.Web.Spread.IntegerCellType intcell = new FarPoint.Web.Spread.IntegerCellType(0, 99999999999999);
                             Fpvehicle.Sheets[0].Columns[0].CellType = txtcell;
@@ -402,7 +389,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
                             Fpvehicle.Sheets[0].Columns[5].CellType = doub;
                             Fpvehicle.Sheets[0].Columns[6].CellType = txtcell;
                             Fpvehicle.Sheets[0].Columns[7].CellType = txtcell;
-                            Fpvehicle.Sheets[0].Columns[8].CellType = txtchk;
+                            Fpvehicle.Sheets[0].Columns[8].CellType = chkcell;
                             Fpvehicle.Sheets[0].Columns[10].CellType = txtcell;
                             Fpvehicle.Sheets[0].Columns[11].CellType = txtcell;
                             Fpvehicle.Sheets[0].Columns[16].Visible = false;
@@ -489,8 +476,8 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
 
     }
     /// <summary>
-    /// Reads the column two places before the last header cell and adds it up row by row into a
-    /// string. When there is exactly one row, that row's value is shown as the total.
+    /// Adds up the second-to-last column row by row, keeping the sum as a string. When there is
+    /// exactly one row, that row's value is shown as the total.
     /// </summary>
     public void calculateamount()
     {
@@ -505,25 +492,24 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             int col = Convert.ToInt32(Fpvehicle.Sheets[0].ColumnHeader.Cells.Count.ToString());
             int rowcount = Fpvehicle.Sheets[0].RowCount;
             string strtotalamount = "0";
-            Double dimension;
-            dimension = 0;
+            Double runningtotal;
+            runningtotal = 0;
 
             if (rowcount > 0)
             {
 
                 for (int i = 0; i <= rowcount - 1; i++)
                 {
-                    string n = Convert.ToString(Fpvehicle.Sheets[0].Cells[i, col - 2].Text);
-                    Double.TryParse(n, out dimension);
-                    dimension = dimension + Convert.ToDouble(strtotalamount);
-                    strtotalamount = dimension.ToString();
-                    string text11 = Convert.ToString(i + 1);
-                    if (text11 == Fpvehicle.Sheets[0].RowCount.ToString())
+                    Double.TryParse(Convert.ToString(Fpvehicle.Sheets[0].Cells[i, col - 2].Text), out runningtotal);
+                    runningtotal = runningtotal + Convert.ToDouble(strtotalamount);
+                    strtotalamount = runningtotal.ToString();
+                    string rowno = Convert.ToString(i + 1);
+                    if (rowno == Fpvehicle.Sheets[0].RowCount.ToString())
                     {
                         if (rowcount == 1)
                         {
-                            string text1 = Convert.ToString(Fpvehicle.Sheets[0].Cells[0, col - 2].Text);
-                            Txttotalamount.Text = text1.ToString();
+                            string firstcell = Convert.ToString(Fpvehicle.Sheets[0].Cells[0, col - 2].Text);
+                            Txttotalamount.Text = firstcell.ToString();
                         }
                     }
                 }
@@ -532,21 +518,20 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             {
                 col = Convert.ToInt32(Fpvehicle.Sheets[0].ColumnHeader.Cells.Count.ToString());
                 rowcount = Fpvehicle.Sheets[0].RowCount;
-                dimension = 0;
+                runningtotal = 0;
                 if (rowcount > 0)
                 {
                     for (int i = 1; i <= rowcount - 1; i++)
                     {
-                        string n = Convert.ToString(Fpvehicle.Sheets[0].Cells[i, col - 2].Text);
-                        Double.TryParse(n, out dimension);
-                        dimension = dimension + Convert.ToDouble(strtotalamount);
-                        string text11 = Convert.ToString(i + 1);
-                        if (text11 == Fpvehicle.Sheets[0].RowCount.ToString())
+                        Double.TryParse(Convert.ToString(Fpvehicle.Sheets[0].Cells[i, col - 2].Text), out runningtotal);
+                        runningtotal = runningtotal + Convert.ToDouble(strtotalamount);
+                        string rowno = Convert.ToString(i + 1);
+                        if (rowno == Fpvehicle.Sheets[0].RowCount.ToString())
                         {
                             if (rowcount == 0)
                             {
-                                string text1 = Convert.ToString(Fpvehicle.Sheets[0].Cells[0, col - 2].Text);
-                                Txttotalamount.Text = text1.ToString();
+                                string firstcell = Convert.ToString(Fpvehicle.Sheets[0].Cells[0, col - 2].Text);
+                                Txttotalamount.Text = firstcell.ToString();
                             }
                         }
                     }
@@ -803,8 +788,6 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             {
                 bankdetails();
             }
-            FarPoint.Web.Spread.TextCellType txtcell = new FarPoint.Web.Spread.TextCellType();
-
             FarPoint.Web.Spread.StyleInfo stylehead = new FarPoint.Web.Spread.StyleInfo();
             stylehead.Font.Bold = true;
             stylehead.Font.Name = "Book Antiqua";
@@ -821,14 +804,8 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             style.ForeColor = System.Drawing.Color.Black;
             Fpvehicle.Sheets[0].DefaultStyle = style;
             FarPoint.Web.Spread.TextCellType txt = new FarPoint.Web.Spread.TextCellType();
-            FarPoint.Web.Spread.ButtonCellType btncell = new FarPoint.Web.Spread.ButtonCellType();
-            FarPoint.Web.Spread.CheckBoxCellType txtchk = new FarPoint.Web.Spread.CheckBoxCellType();
-            txtchk.AutoPostBack = true;
-            btncell.ButtonType = FarPoint.Web.Spread.ButtonType.PushButton;
-            btncell.Text = "A";
-            // This local cell type allows only digits and new line. It shadows the field, which
-            // keeps its own filter.
-            txtcell.FilterChars = "0123456789"+System.Environment.NewLine;
+            FarPoint.Web.Spread.CheckBoxCellType chkcell = new FarPoint.Web.Spread.CheckBoxCellType();
+            chkcell.AutoPostBack = true;
             Fpvehicle.Visible = true;
             Fpvehicle.Sheets[0].ColumnCount = 12;
             Fpvehicle.Sheets[0].RowCount = 1;
@@ -874,7 +851,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             Fpvehicle.Sheets[0].Columns[5].CellType = txt;
             Fpvehicle.Sheets[0].Columns[6].CellType = txt;
             Fpvehicle.Sheets[0].Columns[7].CellType = txt;
-            Fpvehicle.Sheets[0].Columns[8].CellType = txtchk;
+            Fpvehicle.Sheets[0].Columns[8].CellType = chkcell;
             Fpvehicle.Sheets[0].Columns[10].CellType = txt;
             Fpvehicle.Sheets[0].Columns[11].CellType = txt;
             Fpvehicle.Sheets[0].FrozenRowCount = 1;
@@ -905,8 +882,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             double taxamount = 0;
             double finaltot = 0;
             double amount = 0;
-            string role = "";
-            double opkm, clkm;
+            string rollno = "";
 
             if (ddlvehicelno.SelectedItem.Text.Trim() != "")
             {
@@ -933,11 +909,11 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             // Bill format "1" takes the school roll number and any other value the college one.
             if (ddlbillformat.SelectedItem.Value == "1")
             {
-                role = transportcommon.SchoolRollNo(Convert.ToString(ddlschoolname.SelectedItem.Value));
+                rollno = transportcommon.SchoolRollNo(Convert.ToString(ddlschoolname.SelectedItem.Value));
             }
             else
             {
-                role = transportcommon.collegeRollNo(Convert.ToString(ddlschoolname.SelectedItem.Value));
+                rollno = transportcommon.collegeRollNo(Convert.ToString(ddlschoolname.SelectedItem.Value));
             }
 
             for (int i = 0; i < Fpvehicle.Sheets[0].Rows.Count; i++)
@@ -950,13 +926,13 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
                 double.TryParse(Convert.ToString(Fpvehicle.Sheets[0].Cells[i, 5].Text), out amount);
                 // Column 8 feeds both @BillerBank and @IFsCode. Columns 9 to 11 give bank name,
                 // bank id and branch.
-                SqlParameter[] para = { new SqlParameter("@CompCode", txtcompanyname.Text), new SqlParameter("@OldVehId", VehId), new SqlParameter("@NewVehId", ddlvehicelno.SelectedValue), new SqlParameter("@UMarkList", ddlbillformat.SelectedItem.Text), new SqlParameter("@UMarkListId", ddlbillformat.SelectedValue), new SqlParameter("@UDate", tran.Transaction_SerDate(Txtbilldate.Text)), new SqlParameter("@ModeName", Fpvehicle.Sheets[0].Cells[i, 7].Text), new SqlParameter("@ModeId", Fpvehicle.Sheets[0].Cells[i, 6].Text), new SqlParameter("@UBillNo", Txtbillno.Text), new SqlParameter("@USecName", ddlschoolname.SelectedItem.Text), new SqlParameter("@USecId", ddlschoolname.SelectedValue), new SqlParameter("@Purpose", Fpvehicle.Sheets[0].Cells[i, 2].Text), new SqlParameter("@Description", Fpvehicle.Sheets[0].Cells[i, 1].Text), new SqlParameter("@openingkm", Fpvehicle.Sheets[0].Cells[i, 3].Text), new SqlParameter("@closingkm", Fpvehicle.Sheets[0].Cells[i, 4].Text), new SqlParameter("@amount", amount), new SqlParameter("@totamount", totalamount), new SqlParameter("@taxamt", taxamount), new SqlParameter("@finaltotamt", finaltot), new SqlParameter("@Remarks", Fpvehicle.Sheets[0].Cells[i, 0].Text), new SqlParameter("@CompType", CompTypeCode), new SqlParameter("@CreatedUser", Session["UserCode"]), new SqlParameter("@rollno", role), new SqlParameter("@BillerBank", Fpvehicle.Sheets[0].Cells[i, 8].Text), new SqlParameter("@IFsCode", Fpvehicle.Sheets[0].Cells[i, 8].Text), new SqlParameter("@BankName", Fpvehicle.Sheets[0].Cells[i, 9].Text), new SqlParameter("@BankId", Fpvehicle.Sheets[0].Cells[i, 10].Text), new SqlParameter("@Branch", Fpvehicle.Sheets[0].Cells[i, 11].Text) };
+                SqlParameter[] para = { new SqlParameter("@CompCode", txtcompanyname.Text), new SqlParameter("@OldVehId", VehId), new SqlParameter("@NewVehId", ddlvehicelno.SelectedValue), new SqlParameter("@UMarkList", ddlbillformat.SelectedItem.Text), new SqlParameter("@UMarkListId", ddlbillformat.SelectedValue), new SqlParameter("@UDate", tran.Transaction_SerDate(Txtbilldate.Text)), new SqlParameter("@ModeName", Fpvehicle.Sheets[0].Cells[i, 7].Text), new SqlParameter("@ModeId", Fpvehicle.Sheets[0].Cells[i, 6].Text), new SqlParameter("@UBillNo", Txtbillno.Text), new SqlParameter("@USecName", ddlschoolname.SelectedItem.Text), new SqlParameter("@USecId", ddlschoolname.SelectedValue), new SqlParameter("@Purpose", Fpvehicle.Sheets[0].Cells[i, 2].Text), new SqlParameter("@Description", Fpvehicle.Sheets[0].Cells[i, 1].Text), new SqlParameter("@openingkm", Fpvehicle.Sheets[0].Cells[i, 3].Text), new SqlParameter("@closingkm", Fpvehicle.Sheets[0].Cells[i, 4].Text), new SqlParameter("@amount", amount), new SqlParameter("@totamount", totalamount), new SqlParameter("@taxamt", taxamount), new SqlParameter("@finaltotamt", finaltot), new SqlParameter("@Remarks", Fpvehicle.Sheets[0].Cells[i, 0].Text), new SqlParameter("@CompType", CompTypeCode), new SqlParameter("@CreatedUser", Session["UserCode"]), new SqlParameter("@rollno", rollno), new SqlParameter("@BillerBank", Fpvehicle.Sheets[0].Cells[i, 8].Text), new SqlParameter("@IFsCode", Fpvehicle.Sheets[0].Cells[i, 8].Text), new SqlParameter("@BankName", Fpvehicle.Sheets[0].Cells[i, 9].Text), new SqlParameter("@BankId", Fpvehicle.Sheets[0].Cells[i, 10].Text), new SqlParameter("@Branch", Fpvehicle.Sheets[0].Cells[i, 11].Text) };
 
-                int ins = transportcommon.IUD_SP_VehicleUsageBill(para);
+                transportcommon.IUD_SP_VehicleUsageBill(para);
                 // The closing km is updated once per data row, so the last one's value is the one
                 // left stored.
                 SqlParameter[] para2 = { new SqlParameter("@VehId", VehId), new SqlParameter("@qs_lastclosingkm", Fpvehicle.Sheets[0].Cells[i, 4].Text) };
-                int inst = transportcommon.IUD_SP_UpdateClosingKM(para2);
+                transportcommon.IUD_SP_UpdateClosingKM(para2);
             }
             // The success message and the form reset run only when no row threw an exception;
             // otherwise the error is shown and the sheet stays as it is.
@@ -1085,16 +1061,16 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             {
                 // With no bank row, staff user types 1 and 2 get the alert panel and everyone else
                 // the update panel. A session without a staff code counts as type 0.
-                int btnvisiblestatus = 0;
+                int usertype = 0;
                 if (Convert.ToInt32(Session["Staff_Code"]) != 0)
                 {
-                    btnvisiblestatus = d2.update_method_wo_parameter("select usertype from staffmaster where staff_code='" + Convert.ToString(Session["Staff_Code"]).Replace("'", "''") + "'", "Text");
+                    usertype = d2.update_method_wo_parameter("select usertype from staffmaster where staff_code='" + Convert.ToString(Session["Staff_Code"]).Replace("'", "''") + "'", "Text");
                 }
                 else
                 {
-                    btnvisiblestatus = 0;
+                    usertype = 0;
                 }
-                if (btnvisiblestatus == 1 || btnvisiblestatus == 2)
+                if (usertype == 1 || usertype == 2)
                 {
                     panelupdate.Visible = false;
                     panelalert.Visible = true;
@@ -1166,8 +1142,7 @@ public partial class transportmod_vehicle_usage_aspx : maintenancepage
             txtbankbranch.Text = "";
             btnsub.Visible = false;
             Btnadd.Visible = true;
-            string date = d2.GetFunction("select current_date");
-            Txtbilldate.Text = date;
+            Txtbilldate.Text = d2.GetFunction("select current_date");
         }
         catch (Exception ex)
         {
