@@ -29,8 +29,8 @@ namespace ASP {
         private static bool @__initialized;
         
         /// <summary>
-        /// Shared by all instances of this page. Holds the string resource that the resource-based
-        /// literals below read from by offset and length.
+        /// Shared by all instances of this page. Holds what ReadStringResource returns; the base
+        /// page returns null, as it serves no string resource.
         /// </summary>
         private static object @__stringResource;
         
@@ -72,10 +72,9 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlContent1(System.Web.UI.Control @__ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            // Reads 5473 characters starting at offset 1993 of the shared string resource. The
-            // next resource slice begins at 7466 (1993 + 5473), so the slices are contiguous.
-            // Changing one length without shifting the offsets after it makes every later block
-            // read the wrong text.
+            // The head markup is the slice of 5473 characters at offset 1993 of the string
+            // resource; the next slice begins at 7466 (1993 + 5473). The base page serves no
+            // string resource, so this literal stays empty.
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(1993, 5473, true));
         }
         
@@ -1916,9 +1915,9 @@ namespace ASP {
             System.Web.UI.WebControls.ImageButton @__ctrl1;
             @__ctrl1 = this.@__BuildControlimgclose();
             @__parser.AddParsedSubObject(@__ctrl1);
-            // Reads 534 characters from offset 7466, directly after the first slice (7466 + 534 =
-            // 8000, where the next slice starts). This static markup sits between the close button
-            // and tbldet.
+            // The static markup between the close button and tbldet is the slice of 534
+            // characters at offset 7466, directly after the first slice (7466 + 534 = 8000, where
+            // the next slice starts). It stays empty, as the base page serves no string resource.
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(7466, 534, true));
             System.Web.UI.HtmlControls.HtmlTable @__ctrl2;
             @__ctrl2 = this.@__BuildControltbldet();
