@@ -218,8 +218,8 @@ namespace ASP {
             @__ctrl2[0] = "Book Antiqua";
             @__ctrl1.Names = @__ctrl2;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
-            // Initial placeholder text. Code that checks whether a college was chosen may compare
-            // against this exact string, including the three dashes.
+            // Initial placeholder text. The code-behind puts the same string back when no college
+            // is chosen.
             @__ctrl.Text = "---Select---";
             return @__ctrl;
         }
@@ -460,8 +460,8 @@ namespace ASP {
             @__ctrl2[0] = "Book Antiqua";
             @__ctrl1.Names = @__ctrl2;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
-            // Same placeholder text as the college box. Any comparison against it must use the
-            // same three-dash form.
+            // Same placeholder text as the college box, put back by the code-behind when no route
+            // is chosen.
             @__ctrl.Text = "---Select---";
             return @__ctrl;
         }
