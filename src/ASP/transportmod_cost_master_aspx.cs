@@ -2353,8 +2353,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 5 "..\..\TransportMod\Cost_Master.aspx"
-            // Keeps the browser scroll position across full postbacks, which matters because the
-            // filter drop-downs post back on every tick.
+            // Keeps the browser scroll position across full postbacks.
             this.MaintainScrollPositionOnPostBack = true;
 
             #line default
@@ -2377,8 +2376,8 @@ namespace ASP {
             this.SetStringResourcePointer(transportmod_cost_master_aspx.@__stringResource, 0);
             this.@__BuildControlTree(this);
             this.AddWrappedFileDependencies(transportmod_cost_master_aspx.@__fileDependencies);
-            // Request validation runs here, so posted values containing markup cause an error
-            // before any handler sees them.
+            // Request validation is enabled here, so posted values containing markup cause an
+            // error before any handler sees them.
             this.Request.ValidateInput();
         }
         
