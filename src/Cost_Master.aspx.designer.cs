@@ -1,7 +1,3 @@
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using System.Web.UI.HtmlControls;
-
 public partial class Cost_Master_1 {
     
     /// <summary>
