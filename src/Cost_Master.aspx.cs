@@ -362,7 +362,8 @@ public partial class Cost_Master_1 : maintenancepage
     }
 
     /// <summary>
-    /// "@name0,@name1,..." for the chosen items of the list, their values added to hat.
+    /// "@name0,@name1,..." for the chosen items of the list, their values added to hat; the
+    /// numbers go on from the parameters already in hat.
     /// </summary>
     string InList(CheckBoxList list, string name)
     {
