@@ -29,8 +29,8 @@ namespace ASP {
         private static bool @__initialized;
         
         /// <summary>
-        /// Shared by all instances of this page. Holds the string resource that the resource-based
-        /// literals below read from by offset and length.
+        /// Shared by all instances of this page. Holds what ReadStringResource returns; the base
+        /// page returns null, as it serves no string resource.
         /// </summary>
         private static object @__stringResource;
         
@@ -72,10 +72,9 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlContent1(System.Web.UI.Control @__ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            // Reads 5473 characters starting at offset 1993 of the shared string resource. The
-            // next resource slice begins at 7466 (1993 + 5473), so the slices are contiguous.
-            // Changing one length without shifting the offsets after it makes every later block
-            // read the wrong text.
+            // The head markup is the slice of 5473 characters at offset 1993 of the string
+            // resource; the next slice begins at 7466 (1993 + 5473). The base page serves no
+            // string resource, so this literal stays empty.
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(1993, 5473, true));
         }
         
@@ -219,8 +218,8 @@ namespace ASP {
             @__ctrl2[0] = "Book Antiqua";
             @__ctrl1.Names = @__ctrl2;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
-            // Initial placeholder text. Code that checks whether a college was chosen may compare
-            // against this exact string, including the three dashes.
+            // Initial placeholder text. The code-behind puts the same string back when no college
+            // is chosen.
             @__ctrl.Text = "---Select---";
             return @__ctrl;
         }
@@ -461,8 +460,8 @@ namespace ASP {
             @__ctrl2[0] = "Book Antiqua";
             @__ctrl1.Names = @__ctrl2;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
-            // Same placeholder text as the college box. Any comparison against it must use the
-            // same three-dash form.
+            // Same placeholder text as the college box, put back by the code-behind when no route
+            // is chosen.
             @__ctrl.Text = "---Select---";
             return @__ctrl;
         }
@@ -1916,9 +1915,9 @@ namespace ASP {
             System.Web.UI.WebControls.ImageButton @__ctrl1;
             @__ctrl1 = this.@__BuildControlimgclose();
             @__parser.AddParsedSubObject(@__ctrl1);
-            // Reads 534 characters from offset 7466, directly after the first slice (7466 + 534 =
-            // 8000, where the next slice starts). This static markup sits between the close button
-            // and tbldet.
+            // The static markup between the close button and tbldet is the slice of 534
+            // characters at offset 7466, directly after the first slice (7466 + 534 = 8000, where
+            // the next slice starts). It stays empty, as the base page serves no string resource.
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(7466, 534, true));
             System.Web.UI.HtmlControls.HtmlTable @__ctrl2;
             @__ctrl2 = this.@__BuildControltbldet();
@@ -2354,8 +2353,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 5 "..\..\TransportMod\Cost_Master.aspx"
-            // Keeps the browser scroll position across full postbacks, which matters because the
-            // filter drop-downs post back on every tick.
+            // Keeps the browser scroll position across full postbacks.
             this.MaintainScrollPositionOnPostBack = true;
 
             #line default
@@ -2378,8 +2376,8 @@ namespace ASP {
             this.SetStringResourcePointer(transportmod_cost_master_aspx.@__stringResource, 0);
             this.@__BuildControlTree(this);
             this.AddWrappedFileDependencies(transportmod_cost_master_aspx.@__fileDependencies);
-            // Request validation runs here, so posted values containing markup cause an error
-            // before any handler sees them.
+            // Request validation is enabled here, so posted values containing markup cause an
+            // error before any handler sees them.
             this.Request.ValidateInput();
         }
         
