@@ -161,11 +161,8 @@ namespace ASP {
             // runs again on every minute pick.
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
-            System.Web.UI.WebControls.FontInfo @__ctrl2;
-            @__ctrl2 = @__ctrl.Font;
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "Book Antiqua";
-            @__ctrl2.Names = @__ctrl3;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             
             #line 427 "transportmod_vehicle_usage.aspx"
             // The items are added after the font is configured. Font settings belong to the list,
@@ -253,11 +250,8 @@ namespace ASP {
             // then sees the new session value together with the current minute value.
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
-            System.Web.UI.WebControls.FontInfo @__ctrl2;
-            @__ctrl2 = @__ctrl.Font;
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "Book Antiqua";
-            @__ctrl2.Names = @__ctrl3;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             
             #line 431 "transportmod_vehicle_usage.aspx"
             this.__BuildControl__control181(@__ctrl.Items);
@@ -295,11 +289,8 @@ namespace ASP {
             // The embedded \r\n and spaces inside the style string are plain whitespace to the
             // browser and do not affect the CSS declarations.
             @__ctrl.Attributes["Style"] = "font-family: Book Antiqua;\r\n                                            font-size: medium;";
-            System.Web.UI.WebControls.FontInfo @__ctrl2;
-            @__ctrl2 = @__ctrl.Font;
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "Book Antiqua";
-            @__ctrl2.Names = @__ctrl3;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -338,11 +329,8 @@ namespace ASP {
             @__ctrl.ID = "Label1";
             @__ctrl.Text = "Fuel(Lt)";
             @__ctrl.Attributes["Style"] = "font-family: Book Antiqua;\r\n                                            font-size: medium;";
-            System.Web.UI.WebControls.FontInfo @__ctrl2;
-            @__ctrl2 = @__ctrl.Font;
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "Book Antiqua";
-            @__ctrl2.Names = @__ctrl3;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -657,11 +645,8 @@ namespace ASP {
             @__ctrl.ID = "lbl_expensekm";
             @__ctrl.Text = "Travelling KM";
             @__ctrl.Attributes["Style"] = "font-family: Book Antiqua;\r\n                                            font-size: medium;";
-            System.Web.UI.WebControls.FontInfo @__ctrl2;
-            @__ctrl2 = @__ctrl.Font;
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "Book Antiqua";
-            @__ctrl2.Names = @__ctrl3;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -731,11 +716,8 @@ namespace ASP {
             @__ctrl.ID = "typepadd";
             @__ctrl.Text = "+";
             @__ctrl.Attributes["Style"] = "font-family: Book Antiqua;\r\n                                            font-size: small; height: 22px;";
-            System.Web.UI.WebControls.FontInfo @__ctrl2;
-            @__ctrl2 = @__ctrl.Font;
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "Book Antiqua";
-            @__ctrl2.Names = @__ctrl3;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Visible = true;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
             @__ctrl.Height = System.Web.UI.WebControls.Unit.Pixel(22);
@@ -791,11 +773,8 @@ namespace ASP {
             @__ctrl.ID = "typeremove";
             @__ctrl.Text = "-";
             @__ctrl.Attributes["Style"] = "font-family: Book Antiqua;\r\n                                            font-size: small; height: 22px;";
-            System.Web.UI.WebControls.FontInfo @__ctrl2;
-            @__ctrl2 = @__ctrl.Font;
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "Book Antiqua";
-            @__ctrl2.Names = @__ctrl3;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Visible = true;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
             @__ctrl.Height = System.Web.UI.WebControls.Unit.Pixel(22);
@@ -822,11 +801,8 @@ namespace ASP {
             @__ctrl.ID = "lblerrorexpensetype";
             @__ctrl.ForeColor = System.Drawing.Color.Red;
             @__ctrl.Text = "";
-            System.Web.UI.WebControls.FontInfo @__ctrl2;
-            @__ctrl2 = @__ctrl.Font;
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "Book Antiqua";
-            @__ctrl2.Names = @__ctrl3;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             // A 5-point font size makes the message very small next to the medium-sized captions.
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Point(5);
             @__ctrl.Visible = false;
@@ -846,11 +822,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btn_cancel";
             @__ctrl.Text = "New";
-            System.Web.UI.WebControls.FontInfo @__ctrl2;
-            @__ctrl2 = @__ctrl.Font;
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "Book Antiqua";
-            @__ctrl2.Names = @__ctrl3;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             // The inline style sets a different font family from the Font property above. The
             // inline style is emitted as a style attribute and typically takes precedence in the
@@ -879,11 +852,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btn_save";
             @__ctrl.Text = "Save";
-            System.Web.UI.WebControls.FontInfo @__ctrl2;
-            @__ctrl2 = @__ctrl.Font;
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "Book Antiqua";
-            @__ctrl2.Names = @__ctrl3;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Attributes["Style"] = "font-family: MS Sans Serif; font-size: medium; height: 25px;\r\n                                            width: 60px;";
             
@@ -908,11 +878,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Btnupdate";
             @__ctrl.Text = "update";
-            System.Web.UI.WebControls.FontInfo @__ctrl2;
-            @__ctrl2 = @__ctrl.Font;
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "Book Antiqua";
-            @__ctrl2.Names = @__ctrl3;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Attributes["Style"] = "font-family: MS Sans Serif;\r\n                                            font-size: medium; height: 25px; width: 60px;";
             

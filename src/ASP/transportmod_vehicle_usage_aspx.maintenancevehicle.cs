@@ -33,12 +33,10 @@ namespace ASP {
                 // Browsers do not submit a disabled button, so btn_delete_click can only run after
                 // server code sets Enabled back to true.
                 @__ctrl.Enabled = false;
-                System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
                 // FontInfo.Names takes a whole array, so this replaces any font list the skin set
                 // instead of adding to it.
-                string[] @__ctrl2 = new string[] {
+                @__ctrl.Font.Names = new string[] {
                         "Book Antiqua"};
-                @__ctrl1.Names = @__ctrl2;
                 @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
                 ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-family: MS Sans Serif;\r\n                                            font-size: medium; height: 25px; width: 60px;");
                 // The handler is attached here, so the button raises Click on the postback that it
@@ -63,10 +61,8 @@ namespace ASP {
                 @__ctrl.Font.Bold = true;
                 @__ctrl.ForeColor = System.Drawing.Color.Red;
                 @__ctrl.Text = "";
-                System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
-                string[] @__ctrl2 = new string[] {
+                @__ctrl.Font.Names = new string[] {
                         "Book Antiqua"};
-                @__ctrl1.Names = @__ctrl2;
                 @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
                 return @__ctrl;
         }
@@ -430,10 +426,8 @@ namespace ASP {
                 @__ctrl.ForeColor = System.Drawing.Color.Red;
                 @__ctrl.Font.Bold = true;
                 @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
-                System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
-                string[] @__ctrl2 = new string[] {
+                @__ctrl.Font.Names = new string[] {
                         "Book Antiqua"};
-                @__ctrl1.Names = @__ctrl2;
                 @__ctrl.Visible = false;
                 return @__ctrl;
         }
@@ -450,10 +444,8 @@ namespace ASP {
                 @__ctrl.ApplyStyleSheetSkin(this);
                 @__ctrl.ID = "Rdbservice";
                 @__ctrl.Text = "Service";
-                System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
-                string[] @__ctrl2 = new string[] {
+                @__ctrl.Font.Names = new string[] {
                         "Book Antiqua"};
-                @__ctrl1.Names = @__ctrl2;
                 @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
                 @__ctrl.Font.Bold = true;
                 @__ctrl.GroupName = "service";
@@ -473,10 +465,8 @@ namespace ASP {
                 @__ctrl.ApplyStyleSheetSkin(this);
                 @__ctrl.ID = "Rdbitem";
                 @__ctrl.Text = "Item";
-                System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
-                string[] @__ctrl2 = new string[] {
+                @__ctrl.Font.Names = new string[] {
                         "Book Antiqua"};
-                @__ctrl1.Names = @__ctrl2;
                 @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
                 @__ctrl.Font.Bold = true;
                 @__ctrl.GroupName = "service";
@@ -552,10 +542,8 @@ namespace ASP {
                 @__ctrl.ID = "lblvehicletype";
                 @__ctrl.Text = "Vehicle Type";
                 ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "text-align: right;");
-                System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
-                string[] @__ctrl2 = new string[] {
+                @__ctrl.Font.Names = new string[] {
                         "Book Antiqua"};
-                @__ctrl1.Names = @__ctrl2;
                 @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
                 return @__ctrl;
         }
@@ -570,10 +558,8 @@ namespace ASP {
                 // Changing the vehicle type posts back, so the page can react on the server to the
                 // new selection.
                 @__ctrl.Width = new System.Web.UI.WebControls.Unit(120D, System.Web.UI.WebControls.UnitType.Pixel);
-                System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
-                string[] @__ctrl2 = new string[] {
+                @__ctrl.Font.Names = new string[] {
                         "Book Antiqua"};
-                @__ctrl1.Names = @__ctrl2;
                 @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
                 @__ctrl.AutoPostBack = true;
                 @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlvechicletype_SelectedIndexChanged);
