@@ -32,8 +32,7 @@ namespace ASP {
             @__ctrl.AutoPostBack = true;
             // Style goes through IAttributeAccessor as one raw attribute string. It is written out
             // as given, not merged with the Font or size properties.
-            global::System.Web.UI.IAttributeAccessor @__parser4 = ((global::System.Web.UI.IAttributeAccessor)(@__ctrl));
-            @__parser4.SetAttribute("Style", "font-family: Book Antiqua; font-size: medium;");
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-family: Book Antiqua; font-size: medium;");
             // The handler runs on the postback only when the posted selection differs from the one
             // held from the previous request. Picking the same place again raises nothing.
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddldescplace_SelectedIndexChanged);
@@ -51,10 +50,9 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lblarrivaldate";
             @__ctrl.Text = "Arrival Date";
-            global::System.Web.UI.IAttributeAccessor @__parser7 = ((global::System.Web.UI.IAttributeAccessor)(@__ctrl));
             // The line break and spaces inside the style string are whitespace in CSS, so the
             // browser reads it as a single declaration list.
-            @__parser7.SetAttribute("Style", "font-family: Book Antiqua;\r\n                                            font-size: medium; text-align: right;");
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-family: Book Antiqua;\r\n                                            font-size: medium; text-align: right;");
             return @__ctrl;
         }
         
@@ -73,8 +71,7 @@ namespace ASP {
             // Height is 17 px here, while the place selector is 22 px. Both share the 122 px
             // width, so they line up in width only.
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(17D, System.Web.UI.WebControls.UnitType.Pixel);
-            global::System.Web.UI.IAttributeAccessor @__parser5 = ((global::System.Web.UI.IAttributeAccessor)(@__ctrl));
-            @__parser5.SetAttribute("Style", "font-family: Book Antiqua;\r\n                                            font-size: medium;");
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-family: Book Antiqua;\r\n                                            font-size: medium;");
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(122D, System.Web.UI.WebControls.UnitType.Pixel);
             // AutoPostBack on a text box submits when the box loses focus after its text changed.
             // A date picked from the calendar is written into the box, so it is expected to cause
@@ -119,8 +116,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lblarivaltime";
             @__ctrl.Text = "Arrival Time";
-            global::System.Web.UI.IAttributeAccessor @__parser3 = ((global::System.Web.UI.IAttributeAccessor)(@__ctrl));
-            @__parser3.SetAttribute("Style", "font-family: Book Antiqua;\r\n                                            font-size: medium; text-align: right;");
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-family: Book Antiqua;\r\n                                            font-size: medium; text-align: right;");
             return @__ctrl;
         }
         
