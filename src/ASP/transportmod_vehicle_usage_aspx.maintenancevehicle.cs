@@ -9,7 +9,6 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Drawing;
     using FarPoint.Web.Spread;
-    using Spreadsheet = FarPoint.Web.Spread.FpSpread;
     
     
     public partial class transportmod_vehicle_usage_aspx : maintenancepage, System.Web.IHttpHandler {
