@@ -351,7 +351,7 @@ namespace ASP {
             @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(122);
             @__ctrl.Attributes["Style"] = "font-family: Book Antiqua;\r\n                                            font-size: medium;";
             // TextChanged fires only when the posted text differs from the value held in view
-            // state. Re-entering the same number causes a postback without raising the handler.
+            // state. Re-entering the same number raises nothing.
             @__ctrl.AutoPostBack = true;
             @__ctrl.CssClass = "textbox";
             

@@ -269,7 +269,7 @@ namespace ASP {
                 @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<span\r\n       " +
                                 "                                         style=\"color: Red;\">*</span>\r\n  " +
                                 "                                      "));
-                // Each FilteredTextBoxExtender is placed straight after the text box it filters.
+                // Each FilteredTextBoxExtender follows the text box it filters, in the same cell.
                 // It limits keystrokes in the browser only, so the server still receives whatever
                 // text is posted.
                 AjaxControlToolkit.FilteredTextBoxExtender __ctrl36;
@@ -359,7 +359,7 @@ namespace ASP {
                                 "n=\"left\" style=\"width: 20px;\">\r\n                                        "));
                 System.Web.UI.WebControls.Button __ctrl54;
                 // The add button, the expense type list and the remove button each sit in their
-                // own cell, with the fixed widths set in the surrounding markup.
+                // own cell; the surrounding markup fixes the widths of the first two cells.
                 __ctrl54 = this.__BuildControltypepadd();
                 @__parser.AddParsedSubObject(__ctrl54);
                 @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td alig" +
@@ -380,7 +380,7 @@ namespace ASP {
                 // Resource block of 487 characters at 13679. It is followed by the action buttons.
                 @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(13679, 487, true));
                 System.Web.UI.WebControls.Button __ctrl58;
-                // Cancel, Save, Update and Delete render side by side in this order in one cell.
+                // New (btn_cancel), Save, Update and Delete share one cell, in this order.
                 __ctrl58 = this.__BuildControlbtn_cancel();
                 @__parser.AddParsedSubObject(__ctrl58);
                 @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
