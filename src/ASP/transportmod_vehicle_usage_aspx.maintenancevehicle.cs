@@ -9,7 +9,6 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Drawing;
     using FarPoint.Web.Spread;
-    using Spreadsheet = FarPoint.Web.Spread.FpSpread;
     
     
     public partial class transportmod_vehicle_usage_aspx : maintenancepage, System.Web.IHttpHandler {
@@ -33,12 +32,10 @@ namespace ASP {
                 // Browsers do not submit a disabled button, so btn_delete_click can only run after
                 // server code sets Enabled back to true.
                 @__ctrl.Enabled = false;
-                System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
                 // FontInfo.Names takes a whole array, so this replaces any font list the skin set
                 // instead of adding to it.
-                string[] @__ctrl2 = new string[] {
+                @__ctrl.Font.Names = new string[] {
                         "Book Antiqua"};
-                @__ctrl1.Names = @__ctrl2;
                 @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
                 ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-family: MS Sans Serif;\r\n                                            font-size: medium; height: 25px; width: 60px;");
                 // The handler is attached here, so the button raises Click on the postback that it
@@ -63,10 +60,8 @@ namespace ASP {
                 @__ctrl.Font.Bold = true;
                 @__ctrl.ForeColor = System.Drawing.Color.Red;
                 @__ctrl.Text = "";
-                System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
-                string[] @__ctrl2 = new string[] {
+                @__ctrl.Font.Names = new string[] {
                         "Book Antiqua"};
-                @__ctrl1.Names = @__ctrl2;
                 @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
                 return @__ctrl;
         }
@@ -274,7 +269,7 @@ namespace ASP {
                 @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<span\r\n       " +
                                 "                                         style=\"color: Red;\">*</span>\r\n  " +
                                 "                                      "));
-                // Each FilteredTextBoxExtender is placed straight after the text box it filters.
+                // Each FilteredTextBoxExtender follows the text box it filters, in the same cell.
                 // It limits keystrokes in the browser only, so the server still receives whatever
                 // text is posted.
                 AjaxControlToolkit.FilteredTextBoxExtender __ctrl36;
@@ -364,7 +359,7 @@ namespace ASP {
                                 "n=\"left\" style=\"width: 20px;\">\r\n                                        "));
                 System.Web.UI.WebControls.Button __ctrl54;
                 // The add button, the expense type list and the remove button each sit in their
-                // own cell, with the fixed widths set in the surrounding markup.
+                // own cell; the surrounding markup fixes the widths of the first two cells.
                 __ctrl54 = this.__BuildControltypepadd();
                 @__parser.AddParsedSubObject(__ctrl54);
                 @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td alig" +
@@ -385,7 +380,7 @@ namespace ASP {
                 // Resource block of 487 characters at 13679. It is followed by the action buttons.
                 @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(13679, 487, true));
                 System.Web.UI.WebControls.Button __ctrl58;
-                // Cancel, Save, Update and Delete render side by side in this order in one cell.
+                // New (btn_cancel), Save, Update and Delete share one cell, in this order.
                 __ctrl58 = this.__BuildControlbtn_cancel();
                 @__parser.AddParsedSubObject(__ctrl58);
                 @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
@@ -430,10 +425,8 @@ namespace ASP {
                 @__ctrl.ForeColor = System.Drawing.Color.Red;
                 @__ctrl.Font.Bold = true;
                 @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
-                System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
-                string[] @__ctrl2 = new string[] {
+                @__ctrl.Font.Names = new string[] {
                         "Book Antiqua"};
-                @__ctrl1.Names = @__ctrl2;
                 @__ctrl.Visible = false;
                 return @__ctrl;
         }
@@ -450,10 +443,8 @@ namespace ASP {
                 @__ctrl.ApplyStyleSheetSkin(this);
                 @__ctrl.ID = "Rdbservice";
                 @__ctrl.Text = "Service";
-                System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
-                string[] @__ctrl2 = new string[] {
+                @__ctrl.Font.Names = new string[] {
                         "Book Antiqua"};
-                @__ctrl1.Names = @__ctrl2;
                 @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
                 @__ctrl.Font.Bold = true;
                 @__ctrl.GroupName = "service";
@@ -473,10 +464,8 @@ namespace ASP {
                 @__ctrl.ApplyStyleSheetSkin(this);
                 @__ctrl.ID = "Rdbitem";
                 @__ctrl.Text = "Item";
-                System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
-                string[] @__ctrl2 = new string[] {
+                @__ctrl.Font.Names = new string[] {
                         "Book Antiqua"};
-                @__ctrl1.Names = @__ctrl2;
                 @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
                 @__ctrl.Font.Bold = true;
                 @__ctrl.GroupName = "service";
@@ -552,10 +541,8 @@ namespace ASP {
                 @__ctrl.ID = "lblvehicletype";
                 @__ctrl.Text = "Vehicle Type";
                 ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "text-align: right;");
-                System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
-                string[] @__ctrl2 = new string[] {
+                @__ctrl.Font.Names = new string[] {
                         "Book Antiqua"};
-                @__ctrl1.Names = @__ctrl2;
                 @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
                 return @__ctrl;
         }
@@ -570,10 +557,8 @@ namespace ASP {
                 // Changing the vehicle type posts back, so the page can react on the server to the
                 // new selection.
                 @__ctrl.Width = new System.Web.UI.WebControls.Unit(120D, System.Web.UI.WebControls.UnitType.Pixel);
-                System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
-                string[] @__ctrl2 = new string[] {
+                @__ctrl.Font.Names = new string[] {
                         "Book Antiqua"};
-                @__ctrl1.Names = @__ctrl2;
                 @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
                 @__ctrl.AutoPostBack = true;
                 @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlvechicletype_SelectedIndexChanged);
