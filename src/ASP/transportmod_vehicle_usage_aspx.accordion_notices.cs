@@ -231,8 +231,8 @@ namespace ASP {
             #line hidden
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "left: -147px; border-color: Gray; border-style: solid;\r\n                        width: 977px; height: 600px; margin-bottom: 0px; margin-right: 212px; margin-left: -6px;\r\n                        margin-top: -10px;");
             // The children are, in order: the error label, the fuel/maintenance radio buttons,
-            // fuelpanel, maintainpanel, Paneladd, then paneladdremove. paneladdremove is placed
-            // inside Panel1 by absolute positioning in its style.
+            // fuelpanel, maintainpanel, Paneladd, then paneladdremove. paneladdremove is a child of
+            // Panel1 like the others; the absolute position in its style only sets where it shows.
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
 
             #line 35 "transportmod_vehicle_usage.aspx"
@@ -452,7 +452,7 @@ namespace ASP {
         private AjaxControlToolkit.Accordion __BuildControlAccordion1() {
             AjaxControlToolkit.Accordion __ctrl;
             #line 7 "transportmod_vehicle_usage.aspx"
-            // The Accordion is the outer container of the page. TemplateControl=this lets the pane
+            // The Accordion holds the page's two panes. TemplateControl=this lets the pane
             // templates wire handlers to this page class.
             this.Accordion1 = __ctrl = new AjaxControlToolkit.Accordion();
             ((System.Web.UI.Control)(__ctrl)).TemplateControl = this;
@@ -1554,8 +1554,8 @@ namespace ASP {
         
         #line 537 "transportmod_vehicle_usage.aspx"
         /// <summary>
-        /// TextBox1, Button1 and Button2 are positioned absolutely, at top 20px and 50px with left
-        /// offsets of 35px and 108px, relative to their nearest positioned container.
+        /// TextBox1, Button1 and Button2 are positioned absolutely: TextBox1 at top 20px, left 38px,
+        /// the buttons at top 50px, left 35px and 108px, relative to their nearest positioned container.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControlTextBox1() {
