@@ -14,8 +14,7 @@ public partial class transportmod_vehicle_usage_aspx
     private void StaffList()
     {
         SQLValues staff = new SQLValues(CommandType.Text, "select staff_code, staff_name from staffmaster order by staff_name");
-        DataView dv = staff.GetRecord("staffmaster");
-        ddlstaffid.DataSource = dv;
+        ddlstaffid.DataSource = staff.GetRecord("staffmaster");
         ddlstaffid.DataTextField = "staff_name";
         ddlstaffid.DataValueField = "staff_code";
         ddlstaffid.DataBind();
