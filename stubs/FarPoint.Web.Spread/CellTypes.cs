@@ -1,6 +1,5 @@
 // Stand-in for the FarPoint Spread grid control (namespace FarPoint.Web.Spread), written from this
 // project's calls: the cell types a cell or a column can be given.
-using System;
 using System.Globalization;
 
 namespace FarPoint.Web.Spread

@@ -1,7 +1,6 @@
 // Stand-in for the sign-in of the larger college administration program, which is not part of
 // this project. That login fills the session values the transport pages read; this module
 // fills the same values from web.config appSettings whenever the session lacks them.
-using System;
 using System.Configuration;
 using System.Web;
 

@@ -2,7 +2,6 @@
 // written for this project's tests and local runs.
 // This file decodes RPC parameter values (TYPE_INFO + value) into values SQLite can bind.
 using System;
-using System.Globalization;
 using System.Text;
 
 namespace SqlServerStandIn

@@ -2,7 +2,6 @@
 // written for this project's tests and local runs.
 // This file holds the TDS framing: packets in and out, and the byte-level reader and token writer.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Text;
 
