@@ -365,10 +365,10 @@ namespace FarPoint.Web.Spread
             }
             else
             {
-                var text = type as TextCellType;
-                if (text != null && !string.IsNullOrEmpty(text.FilterChars))
+                var textType = type as TextCellType;
+                if (textType != null && !string.IsNullOrEmpty(textType.FilterChars))
                     writer.AddAttribute("onkeypress", "var k=event.which||event.keyCode;return k<32||'"
-                        + HttpUtility.JavaScriptStringEncode(text.FilterChars) + "'.indexOf(String.fromCharCode(k))>=0;");
+                        + HttpUtility.JavaScriptStringEncode(textType.FilterChars) + "'.indexOf(String.fromCharCode(k))>=0;");
                 if (sheet.AutoPostBack)
                     writer.AddAttribute(HtmlTextWriterAttribute.Onchange, PostBackScript(UpdateCommandName, r, c), false);
                 RenderInput(writer, "text", CellName("c", r, c), cell.Text);
