@@ -1,7 +1,8 @@
 // Stand-in for Microsoft SQL Server: a small TDS 7.4 server running the SQL on SQLite,
 // written for this project's tests and local runs.
 // This file turns the few T-SQL forms the project uses into SQLite SQL, and registers the
-// T-SQL functions SQLite lacks (LEN, getdate, tsql_convert).
+// functions SQLite lacks: T-SQL's LEN and getdate, and tsql_convert, which CONVERT and the
+// numeric and date CASTs become.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
