@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Web.UI.WebControls;
 
 namespace ASP
@@ -15,8 +14,7 @@ public partial class transportmod_vehicle_usage_aspx
     private void StaffList()
     {
         SQLValues staff = new SQLValues(CommandType.Text, "select staff_code, staff_name from staffmaster order by staff_name");
-        DataView dv = staff.GetRecord("staffmaster");
-        ddlstaffid.DataSource = dv;
+        ddlstaffid.DataSource = staff.GetRecord("staffmaster");
         ddlstaffid.DataTextField = "staff_name";
         ddlstaffid.DataValueField = "staff_code";
         ddlstaffid.DataBind();
