@@ -94,7 +94,6 @@ namespace SqlServerStandIn
         public byte[] Bytes(int n) { var b = new byte[n]; Buffer.BlockCopy(data, Position, b, 0, n); Position += n; return b; }
         public string Unicode(int chars) { string s = Encoding.Unicode.GetString(data, Position, chars * 2); Position += chars * 2; return s; }
         public string BVarChar() => Unicode(U8());
-        public string UsVarChar() => Unicode(U16());
 
         /// <summary>Reads a partially length-prefixed value (varchar(max) and the like); null for NULL.</summary>
         public byte[] Plp()
@@ -165,13 +164,5 @@ namespace SqlServerStandIn
         });
 
         public void ReturnStatus(int value) { U8(0x79); I32(value); }
-
-        /// <summary>RETURNVALUE for an int output parameter.</summary>
-        public void ReturnValueInt(int ordinal, string name, int? value)
-        {
-            U8(0xAC); U16(ordinal); BVarChar(name); U8(0x01);
-            I32(0); U16(0x0009); U8(0x26); U8(4);
-            if (value == null) U8(0); else { U8(4); I32(value.Value); }
-        }
     }
 }
